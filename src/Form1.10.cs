@@ -139,7 +139,7 @@ namespace LORDENIA
 
         #region Buttons
 
-        private void BT_DOWN_FILE_TO_DORRIBEX_Click(object sender, EventArgs e)
+        private void BT_DOWN_FILE_TO_RWC_Click(object sender, EventArgs e)
         {
             // Mode 1 makes BT_GO_FTP_FDOWN_Click send files from the PC to the tester instead of
             // fetching them from the server. Clearing the alive flag stops any stream still
@@ -163,7 +163,7 @@ namespace LORDENIA
             
             // Counts the selected PC files already present on the tester, so the warning panel can
             // report them before the user confirms.
-            get_duplicated_file_nums_btw_list(LST_XFER_FILES, LST_DORRIBEX_FLIST, 1);
+            get_duplicated_file_nums_btw_list(LST_XFER_FILES, LST_RWC_FLIST, 1);
 
             gDnIndex = 0;
             show_win(PN_FDOWN_WARNING);
@@ -433,7 +433,7 @@ namespace LORDENIA
             {
                 disable_form();
                 gGoFtpFdown_flag = 1;
-                file_down_thr = new Thread(new ThreadStart(this.dl_files_pc_2_dorribex_thrd));
+                file_down_thr = new Thread(new ThreadStart(this.dl_files_pc_2_rwc_thrd));
                 file_down_thr.Start();
             }
         }
@@ -465,7 +465,7 @@ namespace LORDENIA
                 BT_START_STREAM.Text = "START";
                 PRG_REQ_BAR.Style = ProgressBarStyle.Blocks;
                 PRG_REQ_BAR.Value = 0;
-                BT_START_STREAM.Image = global::mutil_dorribex2010.Properties.Resources.run_s3;
+                BT_START_STREAM.Image = global::mutil_rwc2010.Properties.Resources.run_s3;
                 return;
             }
 
@@ -474,7 +474,7 @@ namespace LORDENIA
             string myStr = "";
             // Streaming is refused unless at least one content slot for the tester's current mode
             // reports EXTERNAL. The slot count queried depends on the mode.
-            string myMode = query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:TESTER_MODE?\n");
+            string myMode = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:TESTER_MODE?\n");
 
             if (myMode.Contains("DAB"))
             {
@@ -483,7 +483,7 @@ namespace LORDENIA
                 // enough.
                 for (int i = 0; i < (8 + 7); i++)
                 {
-                    myStr = query_remote_cmd(rmt.dorribexSock1, "READ:DAB:COMPONENT:CONTENTS_TYPE? " + i.ToString() + "\n");
+                    myStr = query_remote_cmd(rmt.rwcSock1, "READ:DAB:COMPONENT:CONTENTS_TYPE? " + i.ToString() + "\n");
 
                     if (myStr.Contains("EXTERNAL"))
                     {
@@ -502,7 +502,7 @@ namespace LORDENIA
                 // DRM streams are indices 0 to 3.
                 for (int i = 0; i < 4; i++)
                 {
-                    myStr = query_remote_cmd(rmt.dorribexSock1, "READ:DRM:STREAM:CONTENTS_TYPE? " + i.ToString() + "\n");
+                    myStr = query_remote_cmd(rmt.rwcSock1, "READ:DRM:STREAM:CONTENTS_TYPE? " + i.ToString() + "\n");
 
                     if (myStr.Contains("EXTERNAL"))
                     {
@@ -519,7 +519,7 @@ namespace LORDENIA
             else if ((myMode.Contains("ETI"))||(myMode.Contains("MDI")))
             {
                 CONTENTS_TYPE = 0;
-                myStr = query_remote_cmd(rmt.dorribexSock1, "READ:ETI:CONFIG:CONTENTS_TYPE?\n");
+                myStr = query_remote_cmd(rmt.rwcSock1, "READ:ETI:CONFIG:CONTENTS_TYPE?\n");
 
                 if (myStr.Contains("EXTERNAL"))
                 {
@@ -548,11 +548,11 @@ namespace LORDENIA
                     {
                         if (gSwVer < 1.51)
                         {
-                            myStr = query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:FM:CONTENTS_TYPE?\n");
+                            myStr = query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:FM:CONTENTS_TYPE?\n");
                         }
                         else
                         {
-                            myStr = query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:FM:CONTENTS_TYPE? "+dt.ToString());
+                            myStr = query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:FM:CONTENTS_TYPE? "+dt.ToString());
                         }
                     }
                     else if (myMode.Contains("AM"))
@@ -560,7 +560,7 @@ namespace LORDENIA
                         // AM has one slot. Setting dt to dend makes this the only pass of the
                         // loop.
                         dt = dend;
-                        myStr = query_remote_cmd(rmt.dorribexSock1, "READ:ANALOG:AM:CONTENTS_TYPE?\n");
+                        myStr = query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:AM:CONTENTS_TYPE?\n");
                     }
 
                     if (myStr.Contains("EXTERNAL"))
@@ -580,8 +580,8 @@ namespace LORDENIA
             gDnIndex = 0;
             rmt.g_bDownThreadAlive = true;
             PRG_REQ_BAR.Style = ProgressBarStyle.Marquee;
-            BT_START_STREAM.Image = global::mutil_dorribex2010.Properties.Resources.stop_s3;
-            file_down_thr = new Thread(new ThreadStart(this.dl_files_pc_2_dorribex_thrd));
+            BT_START_STREAM.Image = global::mutil_rwc2010.Properties.Resources.stop_s3;
+            file_down_thr = new Thread(new ThreadStart(this.dl_files_pc_2_rwc_thrd));
             file_down_thr.Start();
             
         }
@@ -620,16 +620,16 @@ namespace LORDENIA
             else if (fList == LST_XFER_FILES)
             {
                 pc_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
-                get_duplicated_file_nums_btw_list(LST_XFER_FILES, LST_DORRIBEX_FLIST, 1);
+                get_duplicated_file_nums_btw_list(LST_XFER_FILES, LST_RWC_FLIST, 1);
                 for (int i = 0; i < fList.SelectedItems.Count; i++)
                 {
                     dbg_msg((string)fList.SelectedItems[i].ToString());
                 }
-                LB_NUM_DORRIBEX_FILES.Text = disp_flist_info(LST_DORRIBEX_FLIST);
+                LB_NUM_RWC_FILES.Text = disp_flist_info(LST_RWC_FLIST);
             }
-            else if (fList == LST_DORRIBEX_FLIST)
+            else if (fList == LST_RWC_FLIST)
             {
-                dorribex_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
+                rwc_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
                 for (int i = 0; i < fList.SelectedItems.Count; i++)
                 {
                     dbg_msg((string)fList.SelectedItems[i].ToString());
@@ -695,7 +695,7 @@ namespace LORDENIA
             pc_files_dl_sele_nums = 0;
 
             update_files_info(LST_XFER_FILES, LB_NUM_XFER_FILES,1);
-            update_files_info(LST_DORRIBEX_FLIST, LB_NUM_DORRIBEX_FILES,2);
+            update_files_info(LST_RWC_FLIST, LB_NUM_RWC_FILES,2);
 
             gBlock_update_pc_flist = 0;
         }
@@ -743,7 +743,7 @@ namespace LORDENIA
             gDlElapsed_time++;
 
             LB_ELAPSED_TIME_DL_FR_SVR.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : " + sec2str(gDlElapsed_time); 
+            LB_DL_FILE_2_RWC_ELPS_T.Text = "Elapsed time : " + sec2str(gDlElapsed_time); 
 
         }
 

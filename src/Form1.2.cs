@@ -48,12 +48,12 @@ namespace LORDENIA
         /// One test environment per DRM MRR test, 7.4 through 7.9. The suffix matches the combo
         /// boxes and group boxes handled in the constructor.
         /// </summary>
-        DrmMrrTestEnv DrmMrr_7_4 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrr_7_5 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrr_7_6 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrr_7_7 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrr_7_8 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrr_7_9 = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr74Env = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr75Env = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr76Env = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr77Env = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr78Env = new DrmMrrTestEnv();
+        DrmMrrTestEnv drmMrr79Env = new DrmMrrTestEnv();
 
         /// <summary>
         /// Content file extensions known to the file transfer views. The entries are compared as

@@ -91,7 +91,7 @@ namespace LORDENIA {
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.PB_DRM_MR_ENV.BackColor = System.Drawing.Color.White;
-            this.PB_DRM_MR_ENV.BackgroundImage = global::mutil_dorribex2010.Properties.Resources.sensitivity_blockdiagram;
+            this.PB_DRM_MR_ENV.BackgroundImage = global::mutil_rwc2010.Properties.Resources.sensitivity_blockdiagram;
             this.PB_DRM_MR_ENV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.PB_DRM_MR_ENV.Location = new System.Drawing.Point(6, 20);
             this.PB_DRM_MR_ENV.Name = "PB_DRM_MR_ENV";
@@ -162,7 +162,7 @@ namespace LORDENIA {
             this.BT_START_STREAM.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.BT_START_STREAM.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);
             this.BT_START_STREAM.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.BT_START_STREAM.Image = global::mutil_dorribex2010.Properties.Resources.run_s3;
+            this.BT_START_STREAM.Image = global::mutil_rwc2010.Properties.Resources.run_s3;
             this.BT_START_STREAM.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BT_START_STREAM.Location = new System.Drawing.Point(3, 79);
             this.BT_START_STREAM.Name = "BT_START_STREAM";
@@ -340,7 +340,7 @@ namespace LORDENIA {
             // BT_FILE
             // 
             this.BT_FILE.BackColor = System.Drawing.Color.Transparent;
-            this.BT_FILE.BackgroundImage = global::mutil_dorribex2010.Properties.Resources._3rd_BAR_menu_RDS_AUDIO_BG_on___dot2;
+            this.BT_FILE.BackgroundImage = global::mutil_rwc2010.Properties.Resources._3rd_BAR_menu_RDS_AUDIO_BG_on___dot2;
             this.BT_FILE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_FILE.FlatAppearance.BorderSize = 0;
             this.BT_FILE.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
@@ -456,7 +456,7 @@ namespace LORDENIA {
             // 
             // pictureBox2
             // 
-            this.pictureBox2.BackgroundImage = global::mutil_dorribex2010.Properties.Resources.cloud1;
+            this.pictureBox2.BackgroundImage = global::mutil_rwc2010.Properties.Resources.cloud1;
             this.pictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.pictureBox2.Location = new System.Drawing.Point(15, 93);
             this.pictureBox2.Name = "pictureBox2";
@@ -599,7 +599,7 @@ namespace LORDENIA {
             this.PN_DIAGNOSE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PN_DIAGNOSE.Controls.Add(this.PN_CNTS_DOWN_STAT);
             this.PN_DIAGNOSE.Controls.Add(this.PB_CD);
-            this.PN_DIAGNOSE.Controls.Add(this.PB_DORRIBEX);
+            this.PN_DIAGNOSE.Controls.Add(this.PB_RWC);
             this.PN_DIAGNOSE.Controls.Add(this.LB_ESTIMATED_TIME);
             this.PN_DIAGNOSE.Controls.Add(this.PN_STREAMING_START_POS);
             this.PN_DIAGNOSE.Controls.Add(this.LB_RT_TX_FNAME);
@@ -614,7 +614,7 @@ namespace LORDENIA {
             // 
             // PN_CNTS_DOWN_STAT
             // 
-            this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_DL_FILE_2_DORRIBEX_ELPS_T);
+            this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_DL_FILE_2_RWC_ELPS_T);
             this.PN_CNTS_DOWN_STAT.Controls.Add(this.PROG_CNTS_FILE_TOTAL);
             this.PN_CNTS_DOWN_STAT.Controls.Add(this.PROG_BAR);
             this.PN_CNTS_DOWN_STAT.Controls.Add(this.LB_CNTS_FILES_NUM);
@@ -627,16 +627,16 @@ namespace LORDENIA {
             this.PN_CNTS_DOWN_STAT.TabIndex = 70;
 
             // 
-            // LB_DL_FILE_2_DORRIBEX_ELPS_T
+            // LB_DL_FILE_2_RWC_ELPS_T
             // 
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.AutoSize = true;
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Location = new System.Drawing.Point(45, 60);
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Name = "LB_DL_FILE_2_DORRIBEX_ELPS_T";
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Size = new System.Drawing.Size(98, 13);
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.TabIndex = 49;
-            this.LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : 0 Sec";
+            this.LB_DL_FILE_2_RWC_ELPS_T.AutoSize = true;
+            this.LB_DL_FILE_2_RWC_ELPS_T.Font = new System.Drawing.Font("Calibri", 8F);
+            this.LB_DL_FILE_2_RWC_ELPS_T.ForeColor = System.Drawing.Color.DimGray;
+            this.LB_DL_FILE_2_RWC_ELPS_T.Location = new System.Drawing.Point(45, 60);
+            this.LB_DL_FILE_2_RWC_ELPS_T.Name = "LB_DL_FILE_2_RWC_ELPS_T";
+            this.LB_DL_FILE_2_RWC_ELPS_T.Size = new System.Drawing.Size(98, 13);
+            this.LB_DL_FILE_2_RWC_ELPS_T.TabIndex = 49;
+            this.LB_DL_FILE_2_RWC_ELPS_T.Text = "Elapsed time : 0 Sec";
 
             // 
             // PROG_CNTS_FILE_TOTAL
@@ -714,15 +714,15 @@ namespace LORDENIA {
             this.PB_CD.TabStop = false;
 
             // 
-            // PB_DORRIBEX
+            // PB_RWC
             // 
-            this.PB_DORRIBEX.Image = ((System.Drawing.Image)(resources.GetObject("PB_DORRIBEX.Image")));
-            this.PB_DORRIBEX.Location = new System.Drawing.Point(264, 88);
-            this.PB_DORRIBEX.Name = "PB_DORRIBEX";
-            this.PB_DORRIBEX.Size = new System.Drawing.Size(85, 41);
-            this.PB_DORRIBEX.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.PB_DORRIBEX.TabIndex = 32;
-            this.PB_DORRIBEX.TabStop = false;
+            this.PB_RWC.Image = ((System.Drawing.Image)(resources.GetObject("PB_RWC.Image")));
+            this.PB_RWC.Location = new System.Drawing.Point(264, 88);
+            this.PB_RWC.Name = "PB_RWC";
+            this.PB_RWC.Size = new System.Drawing.Size(85, 41);
+            this.PB_RWC.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.PB_RWC.TabIndex = 32;
+            this.PB_RWC.TabStop = false;
 
             // 
             // LB_ESTIMATED_TIME
@@ -909,7 +909,7 @@ namespace LORDENIA {
             this.PN_CON_STATUS_BAR.BackColor = System.Drawing.Color.Black;
             this.PN_CON_STATUS_BAR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PN_CON_STATUS_BAR.Controls.Add(this.LB_THREAD_STAT);
-            this.PN_CON_STATUS_BAR.Controls.Add(this.link_dorribex);
+            this.PN_CON_STATUS_BAR.Controls.Add(this.link_rwc);
             this.PN_CON_STATUS_BAR.Controls.Add(this.label12);
             this.PN_CON_STATUS_BAR.Controls.Add(this.LK_WEBHARD);
             this.PN_CON_STATUS_BAR.Controls.Add(this.LB_STATUS_BAR);
@@ -932,20 +932,20 @@ namespace LORDENIA {
             this.LB_THREAD_STAT.TabIndex = 49;
 
             // 
-            // link_dorribex
+            // link_rwc
             // 
-            this.link_dorribex.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.link_dorribex.AutoSize = true;
-            this.link_dorribex.DisabledLinkColor = System.Drawing.Color.White;
-            this.link_dorribex.ForeColor = System.Drawing.Color.White;
-            this.link_dorribex.LinkColor = System.Drawing.Color.SkyBlue;
-            this.link_dorribex.Location = new System.Drawing.Point(1380, 1);
-            this.link_dorribex.Name = "link_dorribex";
-            this.link_dorribex.Size = new System.Drawing.Size(196, 17);
-            this.link_dorribex.TabIndex = 48;
-            this.link_dorribex.TabStop = true;
-            this.link_dorribex.Text = "http://www.fenvevia.example/";
-            this.link_dorribex.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_dorribex_LinkClicked);
+            this.link_rwc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.link_rwc.AutoSize = true;
+            this.link_rwc.DisabledLinkColor = System.Drawing.Color.White;
+            this.link_rwc.ForeColor = System.Drawing.Color.White;
+            this.link_rwc.LinkColor = System.Drawing.Color.SkyBlue;
+            this.link_rwc.Location = new System.Drawing.Point(1380, 1);
+            this.link_rwc.Name = "link_rwc";
+            this.link_rwc.Size = new System.Drawing.Size(196, 17);
+            this.link_rwc.TabIndex = 48;
+            this.link_rwc.TabStop = true;
+            this.link_rwc.Text = "http://www.fenvevia.example/";
+            this.link_rwc.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_dorribex_LinkClicked);
 
             // 
             // label12

@@ -807,7 +807,7 @@ namespace LORDENIA
         /// </summary>
         private void open_ini_util()
         {
-            ini objIni1 = new ini();
+            IniFile objIni1 = new IniFile();
 
             try
             { objIni1.INIFile(UTIL_INI_FNAME); }
@@ -845,7 +845,7 @@ namespace LORDENIA
         private void save_ini_util()
         {
 
-            ini objIni1 = new ini();
+            IniFile objIni1 = new IniFile();
             try
             { objIni1.INIFile(UTIL_INI_FNAME); }
             catch (Exception)

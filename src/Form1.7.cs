@@ -212,7 +212,7 @@ namespace LORDENIA
        
         }
         #region file tab
-        private void run_dorribex_flist_thr()
+        private void run_rwc_flist_thr()
         {
             int numDorribexFiles = 0;
             long fileSize = 0;
@@ -221,11 +221,11 @@ namespace LORDENIA
             List<string> sortedFileNameList = new List<string>();
             try
             {
-                if (LST_DORRIBEX_FLIST.Items.Count > 0)
+                if (LST_RWC_FLIST.Items.Count > 0)
                 {
 
-                    LST_DORRIBEX_FLIST.DataSource = null;
-                    LST_DORRIBEX_FLIST.Items.Clear();
+                    LST_RWC_FLIST.DataSource = null;
+                    LST_RWC_FLIST.Items.Clear();
                 }
             }
             catch (Exception)
@@ -235,10 +235,10 @@ namespace LORDENIA
 
             try
             {
-                if (GRID_DORRIBEX_FLIST_BACKUP.RowCount > 0)
+                if (GRID_RWC_FLIST_BACKUP.RowCount > 0)
                 {
-                    GRID_DORRIBEX_FLIST_BACKUP.DataSource = null;
-                    GRID_DORRIBEX_FLIST_BACKUP.Rows.Clear();
+                    GRID_RWC_FLIST_BACKUP.DataSource = null;
+                    GRID_RWC_FLIST_BACKUP.Rows.Clear();
                 }
             }
             catch (Exception)
@@ -247,7 +247,7 @@ namespace LORDENIA
 
 
             string ret = "";
-            ret = query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NUM?\n");
+            ret = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NUM?\n");
             // A reply containing NAK ends with either line ending depending on the device, so both
             // forms are checked.
             bool nakReceived = (ret.Contains("NAK\n") == true || ret.Contains("NAK\r") == true);
@@ -288,14 +288,14 @@ namespace LORDENIA
                 string tmpFilStr = "";
                 // With a count of 0 this label reads "0 file"; the plural is used only from 1
                 // upward.
-                LB_DORRIBEX_FLIST_DESC.Text = numDorribexFiles.ToString() + ((numDorribexFiles >= 1) ? " files" : " file");
+                LB_RWC_FLIST_DESC.Text = numDorribexFiles.ToString() + ((numDorribexFiles >= 1) ? " files" : " file");
 
 
                 try
                 {
                     for (i = 0; i < numDorribexFiles; i++)
                     {
-                        ret = query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
+                        ret = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
                         if (ret.Contains("NAK\n") == true || ret.Contains("NAK\r") == true)
                         {
                             nakReceived = true;
@@ -313,7 +313,7 @@ namespace LORDENIA
                             numDorribexFiles = 0;
                         }
 
-                        tmpFilStr = query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
+                        tmpFilStr = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
                         if (tmpFilStr.Contains("NAK\n") == true || tmpFilStr.Contains("NAK\r") == true)
                         {
                             nakReceived = true;
@@ -350,7 +350,7 @@ namespace LORDENIA
                     #region add dorribex backup list with grid
                     try
                     {
-                        GRID_DORRIBEX_FLIST_BACKUP.DataSource = tb;
+                        GRID_RWC_FLIST_BACKUP.DataSource = tb;
                     }
                     catch (Exception ex)
                     {
@@ -368,12 +368,12 @@ namespace LORDENIA
                             // The loop stops one row short because a DataGridView that allows
                             // adding rows keeps an empty new row at the end, and reading its cell
                             // Value would throw.
-                            for (int j = 0; j < GRID_DORRIBEX_FLIST_BACKUP.Rows.Count - 1; j++)
+                            for (int j = 0; j < GRID_RWC_FLIST_BACKUP.Rows.Count - 1; j++)
                             {
-                                if (sortedFileNameList[i].ToString().Trim().Equals(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim()) == true)
+                                if (sortedFileNameList[i].ToString().Trim().Equals(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim()) == true)
                                 {
                                     total_size++;
-                                    tempSize = long.Parse(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
+                                    tempSize = long.Parse(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
                                     // The size is shown in MB with three decimals, right-aligned
                                     // to 8 characters; for example 1572864 bytes gives "   1.500
                                     // MB \t" before the name.
@@ -393,13 +393,13 @@ namespace LORDENIA
                     try
                     {
                         for (i = 0; i < sortedFileNameList.Count; i++)
-                            LST_DORRIBEX_FLIST.Items.Add(sortedFileNameList[i]);
+                            LST_RWC_FLIST.Items.Add(sortedFileNameList[i]);
                         if (sortedFileNameList.Count == 0)
-                            LB_NUM_DORRIBEX_FILES.Text = "NO FILE";
+                            LB_NUM_RWC_FILES.Text = "NO FILE";
                         else if (sortedFileNameList.Count == 1)
-                            LB_NUM_DORRIBEX_FILES.Text = sortedFileNameList.Count.ToString() + " FILE";
+                            LB_NUM_RWC_FILES.Text = sortedFileNameList.Count.ToString() + " FILE";
                         else
-                            LB_NUM_DORRIBEX_FILES.Text = sortedFileNameList.Count.ToString() + " FILES";
+                            LB_NUM_RWC_FILES.Text = sortedFileNameList.Count.ToString() + " FILES";
                     }
 
                     catch (System.Exception ex)
@@ -420,7 +420,7 @@ namespace LORDENIA
             timer_mon.Start();
         }
         #region get_dorribex_file_list
-        private void get_dorribex2010_flist()
+        private void get_rwc2010_flist()
         {
             try
             {
@@ -434,26 +434,26 @@ namespace LORDENIA
             // The previous list thread is stopped first, and the short pause gives it time to end
             // before a new thread takes over the same controls.
             Thread.Sleep(100);
-            flist_thr = new Thread(new ThreadStart(run_dorribex_flist_thr));
+            flist_thr = new Thread(new ThreadStart(run_rwc_flist_thr));
             flist_thr.Start();
             #endregion
         }
 
-        private void BT_GET_DORRIBEX_FLIST_Click(object sender, EventArgs e)
+        private void BT_GET_RWC_FLIST_Click(object sender, EventArgs e)
         {
             if (BT_CONNECT_1.Text.Equals("CONNECT"))
             {
                 System.Windows.Forms.MessageBox.Show("Please, connect a DORRIBEX2010 first");
                 return;
             }
-            get_dorribex2010_flist();
+            get_rwc2010_flist();
             // The block flag is raised only while update_files_info runs on the UI thread; the
             // list thread started above may still be running at that point.
-            gBlock_update_dorribex_flist = 1;
+            gBlock_update_rwc_flist = 1;
 
 
             update_files_info(LST_XFER_FILES, LB_NUM_XFER_FILES, 1);
-            gBlock_update_dorribex_flist = 0;
+            gBlock_update_rwc_flist = 0;
         }
         #endregion
 
@@ -470,7 +470,7 @@ namespace LORDENIA
             if (TmpLst.SelectedItems.Count > 0)
             {
                 #region Delete confirm
-                if (gDel_dorribex_files_mode == 1)
+                if (gDel_rwc_files_mode == 1)
                     res = DialogResult.Yes;
                 else if (TmpLst.SelectedItems.Count > 0)
                     res = System.Windows.Forms.MessageBox.Show(TmpLst.SelectedItems.Count.ToString() + " files will be deleted.\nWant to delete file?\n", "Delete Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -511,18 +511,18 @@ namespace LORDENIA
             Thread.Sleep(1000);
             timer_mon.Start();
         }
-        private void del_dorribex_files_thr()
+        private void del_rwc_files_thr()
         {
             gDeletingFileFlag = 1;
             int i;
             DialogResult res;
             System.Windows.Forms.ListBox TmpLst = new System.Windows.Forms.ListBox();
 
-            TmpLst = LST_DORRIBEX_FLIST;
+            TmpLst = LST_RWC_FLIST;
             if (TmpLst.SelectedItems.Count > 0)
             {
                 #region Delete confirm
-                if (gDel_dorribex_files_mode == 1)
+                if (gDel_rwc_files_mode == 1)
                     res = DialogResult.Yes;
                 else
                     res = System.Windows.Forms.MessageBox.Show(TmpLst.SelectedItems.Count.ToString() + " files will be deleted.\nWant to delete file?\n", "Delete Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -544,15 +544,15 @@ namespace LORDENIA
                     string[] tmpStrArr;
                     string tmpRmIdx = "";
                     string tmpFname = "";
-                    for (i = 0; i < LST_DORRIBEX_FLIST.SelectedItems.Count; i++)
+                    for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++)
                     {
                         try
                         {
-                            fileName = get_fname_from_list(LST_DORRIBEX_FLIST.SelectedItems[i].ToString());
+                            fileName = get_fname_from_list(LST_RWC_FLIST.SelectedItems[i].ToString());
                             // The backup grid entry for the file is split on tabs, giving size,
                             // device index and name in that order; the index is the one the device
                             // expects, not the item's position in the sorted list.
-                            tmpStrArr = Regex.Split(get_fsize_from_dorribex_file_bk(fileName), "\t");
+                            tmpStrArr = Regex.Split(get_fsize_from_rwc_file_bk(fileName), "\t");
 
                             // Only the length is checked to be above 1 before element [2] is read,
                             // so an entry with exactly two fields throws here and lands in the
@@ -588,7 +588,7 @@ namespace LORDENIA
                     string tmpCmd = "CONF:SETUP:FILE:DELETE " + delfileNum.ToString() + delCmd + "\n";
                     if (delfileNum > 0)
                     {
-                        query_remote_cmd(rmt.dorribexSock1, tmpCmd);
+                        query_remote_cmd(rmt.rwcSock1, tmpCmd);
                     }
                     // make a delay 
                     string tmpRet;
@@ -598,7 +598,7 @@ namespace LORDENIA
                     // indefinitely.
                     do
                     {
-                        tmpRet = query_remote_cmd(rmt.dorribexSock1, "*IDN?\n");
+                        tmpRet = query_remote_cmd(rmt.rwcSock1, "*IDN?\n");
                         Thread.Sleep(100);
 
                     } while (tmpRet.Length <= 0);
@@ -606,7 +606,7 @@ namespace LORDENIA
 
                     // The list is reloaded on this same thread instead of a new one, so the
                     // deletion flag stays set until the reload has finished.
-                    run_dorribex_flist_thr();
+                    run_rwc_flist_thr();
 
                 }
 
@@ -632,7 +632,7 @@ namespace LORDENIA
         }
         #endregion        
 
-        private void BT_DEL_FILE_OF_DORRIBEX_Click(object sender, EventArgs e)
+        private void BT_DEL_FILE_OF_RWC_Click(object sender, EventArgs e)
         {
             if (gDeletingFileFlag == 1)
                 return;
@@ -651,7 +651,7 @@ namespace LORDENIA
             catch (Exception)
             {
             }
-            fdel_thr = new Thread(new ThreadStart(del_dorribex_files_thr));
+            fdel_thr = new Thread(new ThreadStart(del_rwc_files_thr));
             fdel_thr.Start();
         }
         #endregion
@@ -1089,7 +1089,7 @@ namespace LORDENIA
                 if (file_down_thr.IsAlive == true)
                 {
                     file_down_thr.Abort();
-                    get_dorribex2010_flist();
+                    get_rwc2010_flist();
                 }
             }
             catch
@@ -1102,7 +1102,7 @@ namespace LORDENIA
         private void sd_format()
         {
             disable_form();
-            string ret = query_remote_cmd(rmt.dorribexSock1, "EXEC:SETUP:INFO:SD_FORMAT\n");
+            string ret = query_remote_cmd(rmt.rwcSock1, "EXEC:SETUP:INFO:SD_FORMAT\n");
 
             // The format command returns no progress, so a fixed 35-second wait with a progress
             // bar stands in for it; for example after 7 seconds the bar shows 7*100/35 = 20%.
@@ -1115,8 +1115,8 @@ namespace LORDENIA
             }
             enable_form();
             hide_win(PN_FORMAT_SD_WIN);
-            LST_DORRIBEX_FLIST.Items.Clear();
-            LB_DORRIBEX_FLIST_DESC.Text = "No file";
+            LST_RWC_FLIST.Items.Clear();
+            LB_RWC_FLIST_DESC.Text = "No file";
             timer_mon.Start();
         }
         private void BT_FORMAT_SD_Click(object sender, EventArgs e)

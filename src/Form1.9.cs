@@ -301,7 +301,7 @@ namespace LORDENIA
             if(CK_RT.Checked)
             {
                 BT_FWDN_ABORT.Text = "CLOSE";
-                BT_START_STREAM.Image = mutil_dorribex2010.Properties.Resources.run_s3;
+                BT_START_STREAM.Image = mutil_rwc2010.Properties.Resources.run_s3;
                 hide_win(PN_DIAGNOSE);
             }
             else BT_FWDN_ABORT.Text = "ABORT";
@@ -501,12 +501,12 @@ namespace LORDENIA
         }
         private void BT_CON_INTERFERE_Click(object sender, EventArgs e)
         {
-            con_dorribex(BT_CON_INTERFERE);
+            con_rwc(BT_CON_INTERFERE);
         }
 
         private void BT_CON_INTERFERE2_Click(object sender, EventArgs e)
         {
-            con_dorribex(BT_CON_INTERFERE2);
+            con_rwc(BT_CON_INTERFERE2);
         }
         /// <summary>
         /// Writes one heading in bold white on blue, then resets the selection format so that the

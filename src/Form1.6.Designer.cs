@@ -1,0 +1,9 @@
+namespace LORDENIA
+{
+    partial class Form1
+    {
+        private void InitializeComponentPart4()
+        {
+        }
+    }
+}
