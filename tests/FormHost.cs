@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using LORDENIA;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace mutil_rwc2010.Tests
+{
+    /// <summary>
+    /// Builds Form1 in a working folder of its own, with the tester IPs pointed at 127.0.0.x, and
+    /// reaches its controls and methods by name.
+    /// </summary>
+    public sealed class FormHost : IDisposable
+    {
+        public readonly string Dir;
+        public Form1 Form;
+        readonly string oldDir = Environment.CurrentDirectory;
+
+        public FormHost(bool writeIni = true)
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "rwc_test_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            Environment.CurrentDirectory = Dir;
+            if (writeIni)
+                File.WriteAllText("RWC_UTIL.ini", "[ENV]\nIP1=127.0.0.1\nIP2=127.0.0.2\nIP3=127.0.0.3\nIP4=127.0.0.4\nIPINF1=127.0.0.5\nIPINF2=127.0.0.6\n");
+        }
+
+        public Form1 Open()
+        {
+            Form = new Form1();
+            Form.Show();
+            Application.DoEvents();
+            return Form;
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)Field(name).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            Field(name).SetValue(Form, value);
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        /// <summary>Raises a control's event as the control itself does, through its OnX method.</summary>
+        public static void Raise(Control c, string onMethod, EventArgs e)
+        {
+            c.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> cond, int ms = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!cond())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        FieldInfo Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+        }
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed) Form.Close();
+            Environment.CurrentDirectory = oldDir;
+            try { Directory.Delete(Dir, true); } catch (Exception) { }
+        }
+    }
+}
