@@ -816,7 +816,7 @@ namespace LORDENIA
             // hex views are restacked beneath it with a 3-pixel gap.
             if ((CB_PROTOCOL.Text.Equals("RDS") && CB_LABELS_ATO_PROT.Text.Equals("RT/RT+"))
                 || (CB_PROTOCOL.Text.Equals("RDS") && CB_LABELS_ATO_PROT.Text.Equals("eRT/eRT+"))
-                || (CB_PROTOCOL.Text.Equals("DAB") && CB_LABELS_ATO_PROT.Text.Equals("DLS"))
+                || (CB_PROTOCOL.Text.Equals("DAB") && CB_LABELS_ATO_PROT.Text.Equals("DLS/DLS+"))
                 || (CB_PROTOCOL.Text.Equals("DRM") && CB_LABELS_ATO_PROT.Text.Equals("TEXT")))
             {
                 PN_LABEL_HEADLINE.Visible = true;

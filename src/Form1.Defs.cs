@@ -10,8 +10,8 @@ namespace LORDENIA
         // The first label of each protocol's list (CB_LABELS_ATO_PROT index).
         const int TEXT_TYPE_LABEL = 0;
         // The two kinds of text update_label_hex encodes: RTB_LABEL's body and RTB_HEADLINE's header.
-        const int TEXT_BODY = 0;
-        const int TEXT_HEADER = 1;
+        const int TEXT_BODY = rtedit.TEXT_BODY;
+        const int TEXT_HEADER = rtedit.TEXT_HEADER;
 
         enum LABEL_CHAR_SET { CHAR_ALPHABET }
         enum FILE_DOWN_MODE { DATA_SKIP_MODE }
