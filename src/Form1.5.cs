@@ -824,6 +824,7 @@ namespace LORDENIA
 
             TB_INTF1_IP.Text = objIni1.IniReadValue("ENV", "IPINF1", "192.168.0.12");
             TB_INTF2_IP.Text = objIni1.IniReadValue("ENV", "IPINF2", "192.168.0.13");
+            FTP_FILE_SVR_PATH = objIni1.IniReadValue("ENV", "FTP_FILE_SVR_PATH", FTP_FILE_SVR_PATH);
 
             
 

@@ -70,6 +70,14 @@ namespace mutil_rwc2010.Tests
             return true;
         }
 
+        /// <summary>A file of the repository, found from the test assembly's folder upwards.</summary>
+        public static string RepoFile(string relative)
+        {
+            for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+                if (File.Exists(Path.Combine(d.FullName, relative))) return Path.Combine(d.FullName, relative);
+            throw new FileNotFoundException(relative);
+        }
+
         FieldInfo Field(string name)
         {
             return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
