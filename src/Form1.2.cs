@@ -35,8 +35,7 @@ namespace LORDENIA
         int DRM_MRR_SHURINK_SZ = 28;
 
         /// <summary>
-        /// Image indices start at 1 and cover only tests 7.5 to 7.9. Test 7.4 has no index of its
-        /// own here.
+        /// Image indices of tests 7.5 to 7.9, from 1. Test 7.4's, IMAGE_7_4 in Form1.cs, is 0.
         /// </summary>
         int IMAGE_7_5 = 1;
         int IMAGE_7_6 = 2;

@@ -711,7 +711,9 @@ namespace LORDENIA
 
             // The reply is flattened to one line for display and for callers. Only the first
             // device's debug box gets a newline after each reply.
-            string ret_str = rmt.query_cmd(sock, cmd);
+            // One query at a time: the list, script and transfer threads share rmt's reply buffer.
+            string ret_str;
+            lock (rmt) ret_str = rmt.query_cmd(sock, cmd);
             ret_str = ret_str.Trim().Replace("\n", "").Replace("\r", "");
 
             if (TAB_MAIN.SelectedTab == TABP_SCRIPT)

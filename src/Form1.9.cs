@@ -365,7 +365,8 @@ namespace LORDENIA
                                 {
                                     System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
 
-                                    bmp.Save(saveFileDialog1.FileName);                               
+                                    using (FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create))
+                                        bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);                               
                                 }
                             }
                             else

@@ -96,7 +96,7 @@ namespace LORDENIA
         string[] TE_HISTORY_BODY = new string[1000];
         string[] TE_HISTORY_HEADER = new string[1000];
        
-        int IMAGE_7_4 = 1;
+        int IMAGE_7_4 = 0;
         int gDlElapsed_time = 0;
         int gtimer_dl_elapsed_en = 0;
         System.Collections.Generic.List<string> bw_list = new System.Collections.Generic.List<string>();

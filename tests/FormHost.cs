@@ -57,14 +57,18 @@ namespace mutil_rwc2010.Tests
             c.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
         }
 
-        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
-        public static bool WaitFor(Func<bool> cond, int ms = 10000)
+        /// <summary>
+        /// Waits until the condition holds or the time is up. Only with pump does the form's message
+        /// loop run meanwhile (for a worker thread that Invokes): Mono's controls are not safe to
+        /// paint while the program's worker threads change them.
+        /// </summary>
+        public static bool WaitFor(Func<bool> cond, int ms = 10000, bool pump = false)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (!cond())
             {
                 if (DateTime.Now > end) return false;
-                Application.DoEvents();
+                if (pump) Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
             return true;
@@ -86,6 +90,10 @@ namespace mutil_rwc2010.Tests
         public void Dispose()
         {
             if (Form != null && !Form.IsDisposed) Form.Close();
+            // The form's fonts are finalized now, while nothing else draws: libgdiplus frees them
+            // unsafely on the finalizer thread otherwise.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Environment.CurrentDirectory = oldDir;
             try { Directory.Delete(Dir, true); } catch (Exception) { }
         }

@@ -50,7 +50,7 @@ namespace mutil_rwc2010.Tests
         {
             var list = h.Get<ListBox>("LST_SVR_FILES");
             h.Get<Button>("BT_GET_FLIST_FR_FTP").PerformClick();
-            Assert.True(FormHost.WaitFor(() => list.Items.Count > 0 && h.Get<TabControl>("TAB_MAIN").Enabled));
+            Assert.True(FormHost.WaitFor(() => !h.Get<System.Threading.Thread>("get_flist_fr_ftp_thr").IsAlive));
             return list;
         }
 
@@ -62,7 +62,7 @@ namespace mutil_rwc2010.Tests
                 if (names.Any(n => list.Items[i].ToString().EndsWith("\t" + n))) list.SetSelected(i, true);
             h.Get<Button>("BT_DL_SVR_CONTENT").PerformClick();
             h.Get<Button>("BT_GO_FTP_FDOWN").PerformClick();
-            Assert.True(FormHost.WaitFor(() => h.Get<int>("gGoFtpFdown_flag") == 0 && h.Get<TabControl>("TAB_MAIN").Enabled, 30000));
+            Assert.True(FormHost.WaitFor(() => !h.Get<System.Threading.Thread>("ftp_down_thr").IsAlive, 30000));
         }
 
         string Local(string name) { return Path.Combine(h.Dir, "contents_files", name); }

@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using RwcTester;
+using Xunit;
+
+namespace mutil_rwc2010.Tests
+{
+    /// <summary>The jobs that talk to a tester, against stubs/RwcTester on 127.0.0.x.</summary>
+    public sealed class TesterTests : IDisposable
+    {
+        readonly List<Tester> testers = new List<Tester>();
+        readonly FormHost h = new FormHost();
+
+        Tester Start(string ip, string model = "RWC2010B", params string[] files)
+        {
+            var t = new Tester(IPAddress.Parse(ip), 5001, model);
+            foreach (var f in files)
+                t.Files.Add(new KeyValuePair<string, byte[]>(f, Encoding.ASCII.GetBytes("content of " + f)));
+            t.Start();
+            testers.Add(t);
+            return t;
+        }
+
+        public void Dispose()
+        {
+            h.Dispose();
+            foreach (var t in testers) t.Stop();
+        }
+
+        void Click(string button) { h.Get<Button>(button).PerformClick(); }
+
+        void Connect(string button = "BT_CONNECT_1")
+        {
+            Click(button);
+            Assert.Equal("CONNECTED", h.Get<Button>(button).Text);
+        }
+
+        string[] Items(string list) { return h.Get<ListBox>(list).Items.Cast<object>().Select(o => o.ToString()).ToArray(); }
+
+        bool Idle() { return FormHost.WaitFor(() => h.Get<TabControl>("TAB_MAIN").Enabled && !h.Get<Thread>("file_down_thr").IsAlive, 30000); }
+
+        void PcFile(string name, byte[] data)
+        {
+            Directory.CreateDirectory(Path.Combine(h.Dir, "contents_files"));
+            File.WriteAllBytes(Path.Combine(h.Dir, "contents_files", name), data);
+        }
+
+        void SelectPc(params string[] names)
+        {
+            var list = h.Get<ListBox>("LST_XFER_FILES");
+            h.Call("update_pc_cnts_list", list, ".\\contents_files", h.Get<TextBox>("LB_NUM_XFER_FILES"));
+            list.ClearSelected();
+            for (int i = 0; i < list.Items.Count; i++)
+                if (names.Any(n => list.Items[i].ToString().EndsWith("\t" + n))) list.SetSelected(i, true);
+        }
+
+        void Upload(params string[] names)
+        {
+            SelectPc(names);
+            Click("BT_DOWN_FILE_TO_RWC");
+            Click("BT_GO_FTP_FDOWN");
+            Assert.True(Idle());
+        }
+
+        [Fact]
+        public void Connect_shows_the_model_and_lists_the_testers_files()
+        {
+            Start("127.0.0.1", "RWC2010B", "b.wav", "a.dmb", "notes.txt");
+            Start("127.0.0.2", "RWC2100F");
+            h.Open();
+            Connect();
+            Assert.Equal("RWC2010B", h.Get<Label>("LB_EQP_1").Text);
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("flist_thr").IsAlive));
+            Assert.Equal("3 files", h.Get<Label>("LB_RWC_FLIST_DESC").Text);
+            Assert.Equal(new[] { "   0.000 MB \ta.dmb", "   0.000 MB \tb.wav" }, Items("LST_RWC_FLIST"));
+
+            Click("BT_SCRIPT");
+            Connect("BT_CONNECT_2");
+            Assert.Equal("RWC2100F", h.Get<Label>("LB_EQP_2").Text);
+        }
+
+        [Fact]
+        public void A_tester_that_does_not_answer_leaves_connect()
+        {
+            h.Open();
+            h.Get<TextBox>("TB_EQP_IP_1").Text = "127.0.0.9";
+            Click("BT_CONNECT_1");
+            Assert.Equal("CONNECT", h.Get<Button>("BT_CONNECT_1").Text);
+        }
+
+        [Fact]
+        public void A_nak_to_the_file_count_leaves_the_list_empty()
+        {
+            var t = Start("127.0.0.1", "RWC2100F", "a.wav");
+            h.Open();
+            Connect();
+            Click("BT_GET_RWC_FLIST");
+            Assert.True(FormHost.WaitFor(() => t.CommandsSent().Contains("READ:SETUP:FILE:NUM?") && !h.Get<Thread>("flist_thr").IsAlive));
+            Assert.Empty(Items("LST_RWC_FLIST"));
+        }
+
+        [Fact]
+        public void Go_uploads_pc_files_and_delete_and_format_remove_them()
+        {
+            var t = Start("127.0.0.1");
+            var wav = Enumerable.Range(0, 1500).Select(i => (byte)i).ToArray();
+            PcFile("a.wav", wav);
+            PcFile("b.mp2", new byte[600]);
+            h.Open();
+            Connect();
+            Upload("a.wav", "b.mp2");
+            Assert.Equal(new[] { "b.mp2", "a.wav" }, t.FileNames());
+            Assert.Equal(wav, t.Files[1].Value);
+            Assert.Equal(2, Items("LST_RWC_FLIST").Length);
+
+            h.Set("gDel_rwc_files_mode", 1);
+            var list = h.Get<ListBox>("LST_RWC_FLIST");
+            list.ClearSelected();
+            list.SetSelected(Array.FindIndex(Items("LST_RWC_FLIST"), s => s.EndsWith("a.wav")), true);
+            Click("BT_DEL_FILE_OF_RWC");
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("fdel_thr").IsAlive));
+            Assert.Equal(new[] { "b.mp2" }, t.FileNames());
+            Assert.Single(Items("LST_RWC_FLIST"));
+
+            var format = new Thread(() => h.Call("sd_format"));
+            h.Set("file_down_thr", format);
+            format.Start();
+            Assert.True(FormHost.WaitFor(() => t.CommandsSent().Contains("EXEC:SETUP:INFO:SD_FORMAT")));
+            Assert.Empty(t.FileNames());
+        }
+
+        [Fact]
+        public void Go_skips_a_file_the_tester_holds_unless_overwrite_is_chosen()
+        {
+            var t = Start("127.0.0.1");
+            t.Files.Add(new KeyValuePair<string, byte[]>("a.wav", new byte[800]));
+            var wav = Enumerable.Repeat((byte)7, 800).ToArray();
+            PcFile("a.wav", wav);
+            h.Open();
+            Connect();
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("flist_thr").IsAlive));
+            Assert.Single(Items("LST_RWC_FLIST"));
+
+            h.Get<RadioButton>("CK_FTP_DOWN_WITH_DIFF_SIZE").Checked = true;
+            Upload("a.wav");
+            Assert.Equal(0, t.Files.Single().Value[0]);
+
+            h.Get<RadioButton>("CK_OW_FILES").Checked = true;
+            Upload("a.wav");
+            Assert.Contains("CONF:SETUP:FILE:DELETE 1 0", t.CommandsSent());
+            Assert.Equal(wav, t.Files.Single().Value);
+        }
+
+        [Fact]
+        public void Start_streams_the_chosen_file_and_stop_ends_it()
+        {
+            var t = Start("127.0.0.1");
+            PcFile("s.wav", new byte[5000]);
+            h.Open();
+            Connect();
+            Click("BT_SCRIPT");
+            h.Get<RichTextBox>("RTB_CTRL_PANEL_1").Text = "CONF:DAB:COMPONENT:CONTENTS_TYPE 0 EXTERNAL";
+            Click("BT_RUN_SCRIPT_1");
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_1").IsAlive, pump: true));
+            Click("BT_FILE");
+
+            SelectPc("s.wav");
+            Click("BT_SHOW_STREAMING_PN");
+            Click("BT_START_STREAM");
+            Assert.True(FormHost.WaitFor(() => t.StreamedBytes > 10000));
+            Assert.Equal("STOP", h.Get<Button>("BT_START_STREAM").Text);
+            Click("BT_START_STREAM");
+            Assert.True(Idle());
+            long streamed = t.StreamedBytes;
+            Thread.Sleep(300);
+            Assert.Equal(streamed, t.StreamedBytes);
+            Assert.Equal("START", h.Get<Button>("BT_START_STREAM").Text);
+        }
+
+        [Fact]
+        public void Capture_shows_the_screen_and_saves_a_bmp_in_pic()
+        {
+            var t = Start("127.0.0.1", "RWC2010B", "a.wav");
+            h.Open();
+            Connect();
+            t.Mode = "DRM";
+            Click("BT_DATA_EDIT");
+            h.Get<CheckBox>("CK_NOT_ASK_PIC_NAME").Checked = true;
+            Click("BT_SCR_CAPT");
+            var img = (Bitmap)h.Get<PictureBox>("PB_CAPT").Image;
+            Assert.Equal(new Size(480, 272), img.Size);
+            Assert.Equal(Color.DarkGreen.ToArgb(), img.GetPixel(470, 260).ToArgb());
+            var saved = Directory.GetFiles(Path.Combine(h.Dir, "PIC"), "*.bmp");
+            Assert.Single(saved);
+            Assert.Equal(new Size(480, 272), new Bitmap(saved[0]).Size);
+            Assert.Single(Items("LST_CAPT_BMP"));
+        }
+
+        [Fact]
+        public void Run_sends_the_script_lines_and_stop_halts_it()
+        {
+            var t = Start("127.0.0.2");
+            h.Open();
+            Click("BT_SCRIPT");
+            Connect("BT_CONNECT_2");
+            var script = h.Get<RichTextBox>("RTB_CTRL_PANEL_2");
+            script.Text = "*RST\n# CONF:SKIPPED 1\nsleep 400\nCONF:DAB:ENSEMBLE:LABEL RWC";
+            var started = DateTime.Now;
+            Click("BT_RUN_SCRIPT_2");
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_2").IsAlive, pump: true));
+            Assert.True(DateTime.Now - started >= TimeSpan.FromMilliseconds(400));
+            Assert.Equal(new[] { "*IDN?", "*RST", "CONF:DAB:ENSEMBLE:LABEL RWC" }, t.CommandsSent());
+
+            script.Text = "sleep 5000\nCONF:AFTER:STOP 1";
+            Click("BT_RUN_SCRIPT_2");
+            Assert.Equal("STOP", h.Get<Button>("BT_RUN_SCRIPT_2").Text);
+            Click("BT_RUN_SCRIPT_2");
+            Assert.Equal("RUN", h.Get<Button>("BT_RUN_SCRIPT_2").Text);
+            Thread.Sleep(5500);
+            Assert.DoesNotContain("CONF:AFTER:STOP 1", t.CommandsSent());
+        }
+
+        [Fact]
+        public void Text_editor_set_sends_the_labels_hex()
+        {
+            var t = Start("127.0.0.1");
+            h.Open();
+            Connect();
+            Click("BT_DATA_EDIT");
+            h.Get<RichTextBox>("RTB_LABEL").Text = "RWC é";
+            Click("BT_SET_LABEL");
+            Assert.Equal("CONF:DAB:ENSEMBLE:LABEL_HEX  5257432082", t.CommandsSent().Last());
+        }
+
+        [Fact]
+        public void Drm_mrr_set_sends_the_wanted_set_up_to_unit_1_and_the_unwanted_to_the_interferers()
+        {
+            var wanted = Start("127.0.0.1");
+            var intf1 = Start("127.0.0.5");
+            var intf2 = Start("127.0.0.6");
+            h.Open();
+            Connect();
+            Click("BT_DRM_MIN_REQ");
+            Connect("BT_CON_INTERFERE");
+            Connect("BT_CON_INTERFERE2");
+            Click("BT_MRR_7_6_SET");
+            Assert.Contains("CONF:SETUP:TESTER_MODE DRM", wanted.CommandsSent());
+            Assert.Contains("CONF:SETUP:FREQUENCY 0.54", wanted.CommandsSent());
+            Assert.Contains("CONF:SETUP:POWER:DBUV 18", wanted.CommandsSent());
+            Assert.Contains("CONF:SETUP:FREQUENCY 0.549", intf1.CommandsSent());
+            Assert.Contains("CONF:SETUP:POWER:DBUV 43", intf1.CommandsSent());
+            Assert.Contains("CONF:SETUP:FREQUENCY 0.531", intf2.CommandsSent());
+            Assert.Equal("549", h.Get<Label>("LB_MRR_UNWANT_1_FREQ").Text);
+
+            Click("BT_MRR_7_5_SET");
+            Assert.Contains("CONF:SETUP:POWER:DBUV 117", wanted.CommandsSent());
+        }
+    }
+}
