@@ -709,11 +709,11 @@ namespace LORDENIA
                 SetText(RTB_SPY, fg_cmd_color, "\n" + cmd);
             }
 
-            // The reply is flattened to one line for display and for callers. Only the first
-            // device's debug box gets a newline after each reply.
             // One query at a time: the list, script and transfer threads share rmt's reply buffer.
             string ret_str;
             lock (rmt) ret_str = rmt.query_cmd(sock, cmd);
+            // The reply is flattened to one line for display and for callers. Only the first
+            // device's debug box gets a newline after each reply.
             ret_str = ret_str.Trim().Replace("\n", "").Replace("\r", "");
 
             if (TAB_MAIN.SelectedTab == TABP_SCRIPT)

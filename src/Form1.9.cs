@@ -366,7 +366,7 @@ namespace LORDENIA
                                     System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
 
                                     using (FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create))
-                                        bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);                               
+                                        bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                                 }
                             }
                             else
