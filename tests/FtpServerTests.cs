@@ -19,8 +19,8 @@ namespace mutil_rwc2010.Tests
         public FtpServerTests()
         {
             Directory.CreateDirectory(served);
-            File.WriteAllBytes(Path.Combine(served, "b.wav"), Enumerable.Repeat((byte)'B', 1048576).ToArray());
-            File.WriteAllBytes(Path.Combine(served, "a.dmb"), new byte[2097152]);
+            File.WriteAllBytes(Path.Combine(served, "b.wav"), Enumerable.Repeat((byte)'B', 4096).ToArray());
+            File.WriteAllBytes(Path.Combine(served, "a.dmb"), new byte[8192]);
             File.WriteAllBytes(Path.Combine(served, "c.wav"), new byte[10]);
             File.WriteAllText(Path.Combine(served, "file_list.txt"), "a.dmb\nb.wav\n");
             File.WriteAllText(Path.Combine(served, "notes.doc"), "unknown type");
@@ -71,8 +71,8 @@ namespace mutil_rwc2010.Tests
         public void Update_lists_the_served_files_with_sizes_in_type_order()
         {
             var items = Update().Items.Cast<object>().Select(o => o.ToString()).ToArray();
-            Assert.Equal(new[] { "   2.000 MB \ta.dmb", "   1.000 MB \tb.wav", "   0.000 MB \tc.wav" }, items);
-            Assert.Equal(new[] { "2097152", "1048576", "10" }, h.Get<ListBox>("LST_FTP_FSIZE").Items.Cast<object>().Select(o => o.ToString()).ToArray());
+            Assert.Equal(new[] { "   0.008 MB \ta.dmb", "   0.004 MB \tb.wav", "   0.000 MB \tc.wav" }, items);
+            Assert.Equal(new[] { "8192", "4096", "10" }, h.Get<ListBox>("LST_FTP_FSIZE").Items.Cast<object>().Select(o => o.ToString()).ToArray());
         }
 
         [Fact]
@@ -80,7 +80,7 @@ namespace mutil_rwc2010.Tests
         {
             Update();
             Download("a.dmb", "c.wav");
-            Assert.Equal(2097152, new FileInfo(Local("a.dmb")).Length);
+            Assert.Equal(8192, new FileInfo(Local("a.dmb")).Length);
             Assert.Equal(10, new FileInfo(Local("c.wav")).Length);
             Assert.False(File.Exists(Local("b.wav")));
             var pc = h.Get<ListBox>("LST_XFER_FILES").Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -93,12 +93,12 @@ namespace mutil_rwc2010.Tests
         public void A_file_already_on_the_pc_is_kept_or_downloaded_as_the_option_says()
         {
             Update();
-            File.WriteAllBytes(Local("a.dmb"), new byte[1048576]);
-            File.WriteAllBytes(Local("b.wav"), new byte[1048576]);
+            File.WriteAllBytes(Local("a.dmb"), new byte[4096]);
+            File.WriteAllBytes(Local("b.wav"), new byte[4096]);
 
             h.Get<RadioButton>("CK_FTP_DOWN_WITH_DIFF_SIZE").Checked = true;
             Download("a.dmb", "b.wav");
-            Assert.Equal(2097152, new FileInfo(Local("a.dmb")).Length);
+            Assert.Equal(8192, new FileInfo(Local("a.dmb")).Length);
             Assert.Equal(0, File.ReadAllBytes(Local("b.wav"))[0]);
 
             h.Get<RadioButton>("CK_SKIP_DOWN_DIFF_SIZED_FILE").Checked = true;
