@@ -91,7 +91,6 @@ namespace LORDENIA
             valid = 0;
             for (int i = 0; i < text.Length; i++)
             {
-                int start = i;
                 switch (charSet)
                 {
                     case "UCS_2":
