@@ -881,12 +881,12 @@ namespace LORDENIA
 
         private void RBT_DAB_CheckedChanged(object sender, EventArgs e)
         {
-            this.TAB_CTRL_TXT_EDIT.SelectedTab = this.TABP_TE_DAB;
+            if (RBT_DAB.Checked) this.TAB_CTRL_TXT_EDIT.SelectedTab = this.TABP_TE_DAB;
             update_text_type_list_as_dab();
         }
         private void RBT_RDS_CheckedChanged(object sender, EventArgs e)
         {
-            this.TAB_CTRL_TXT_EDIT.SelectedTab = this.TABP_TE_RDS;
+            if (RBT_RDS.Checked) this.TAB_CTRL_TXT_EDIT.SelectedTab = this.TABP_TE_RDS;
             update_text_type_list_as_rds();
         }
     }

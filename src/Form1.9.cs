@@ -10,9 +10,9 @@ namespace LORDENIA
 
         private void RBT_DRM_CheckedChanged(object sender, EventArgs e)
         {
-            // Switching the radio button brings the DRM tab forward and then rebuilds the text
-            // type list for DRM.
-            TAB_CTRL_TXT_EDIT.SelectedTab = TABP_TE_DRM;
+            // Checking the radio button brings the DRM tab forward and then rebuilds the text
+            // type list for DRM; the radio that loses its check leaves the tab alone.
+            if (RBT_DRM.Checked) TAB_CTRL_TXT_EDIT.SelectedTab = TABP_TE_DRM;
             update_text_type_list_as_drm();
         }
         /// <summary>

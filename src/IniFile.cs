@@ -26,10 +26,13 @@ namespace LORDENIA
             return lines[idx].Substring(lines[idx].IndexOf('=') + 1).Trim();
         }
 
+        /// <summary>
+        /// A saved value with a fraction is rounded as a field without decimals shows it (20.5
+        /// gives 21), not refused.
+        /// </summary>
         public int IniReadValue(string Section, string Key, int Default)
         {
-            int val;
-            return int.TryParse(IniReadValue(Section, Key, ""), NumberStyles.Integer, CultureInfo.InvariantCulture, out val) ? val : Default;
+            return (int)Math.Round(IniReadValue(Section, Key, (double)Default), MidpointRounding.AwayFromZero);
         }
 
         public double IniReadValue(string Section, string Key, double Default)

@@ -592,14 +592,7 @@ namespace LORDENIA
                     tx_data[3] = (byte)(0xFF & (send_len >> 8));
                     tx_data[4] = (byte)((0xFF & chk_sum));
 
-                    // Payload bytes start at offset 5 (ETI_PUT_OFFSET), after the 5-byte header,
-                    // so send_len = read_len + 5.
-                    rwcSock1.SendTo(tx_data, send_len, SocketFlags.None, RemoteIpEndPoint1);
-
-                    ch1 = 0;
-
-                    retry = 5;
-
+                    // A stop is taken before the packet goes out, so no reply is left unread.
                     if (g_bDownThreadAlive == false)
                     {
                         if (mp2_file.CanRead == true)
@@ -608,6 +601,14 @@ namespace LORDENIA
                         }
                         return -1;
                     }
+
+                    // Payload bytes start at offset 5 (ETI_PUT_OFFSET), after the 5-byte header,
+                    // so send_len = read_len + 5.
+                    rwcSock1.SendTo(tx_data, send_len, SocketFlags.None, RemoteIpEndPoint1);
+
+                    ch1 = 0;
+
+                    retry = 5;
 
                     do
                     {

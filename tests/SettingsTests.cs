@@ -16,6 +16,7 @@ namespace mutil_rwc2010.Tests
                 h.Get<TextBox>("TB_EQP_IP_2").Text = "127.0.0.22";
                 h.Get<TextBox>("TB_INTF2_IP").Text = "127.0.0.26";
                 h.Get<NumericUpDown>("NUM_MRR_7_6_WANT_FREQ").Value = 600;
+                h.Get<NumericUpDown>("NUM_MRR_7_6_WANT_POW").Value = 20.5m;
                 f.Size = new Size(1200, 700);
                 f.Close();
 
@@ -25,6 +26,7 @@ namespace mutil_rwc2010.Tests
                 Assert.Equal("127.0.0.26", h.Get<TextBox>("TB_INTF2_IP").Text);
                 Assert.Equal(new Size(1200, 700), g.Size);
                 Assert.Equal(600m, h.Get<NumericUpDown>("NUM_MRR_7_6_WANT_FREQ").Value);
+                Assert.Equal(21m, h.Get<NumericUpDown>("NUM_MRR_7_6_WANT_POW").Value);
             }
         }
 

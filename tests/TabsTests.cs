@@ -67,6 +67,27 @@ namespace mutil_rwc2010.Tests
         }
 
         [Fact]
+        public void Utility_clicking_a_text_editor_tab_chooses_its_protocol_and_the_radio_chooses_the_tab()
+        {
+            using (var h = new FormHost())
+            {
+                h.Open();
+                h.Get<Button>("BT_DATA_EDIT").PerformClick();
+                var tabs = h.Get<TabControl>("TAB_CTRL_TXT_EDIT");
+                tabs.SelectedTab = h.Get<TabPage>("TABP_TE_DRM");
+                Assert.Same(h.Get<TabPage>("TABP_TE_DRM"), tabs.SelectedTab);
+                Assert.True(h.Get<RadioButton>("RBT_DRM").Checked);
+                Assert.Equal("DRM", h.Get<ComboBox>("CB_PROTOCOL").Text);
+                tabs.SelectedTab = h.Get<TabPage>("TABP_TE_RDS");
+                Assert.True(h.Get<RadioButton>("RBT_RDS").Checked);
+                Assert.Equal("RDS", h.Get<ComboBox>("CB_PROTOCOL").Text);
+                h.Get<RadioButton>("RBT_DAB").Checked = true;
+                Assert.Same(h.Get<TabPage>("TABP_TE_DAB"), tabs.SelectedTab);
+                Assert.Equal("DAB", h.Get<ComboBox>("CB_PROTOCOL").Text);
+            }
+        }
+
+        [Fact]
         public void Drm_mrr_folding_7_4_moves_7_5_up_and_a_7_7_number_is_stored()
         {
             using (var h = new FormHost())

@@ -163,7 +163,7 @@ namespace mutil_rwc2010.Tests
         public void Start_streams_the_chosen_file_and_stop_ends_it()
         {
             var t = Start("127.0.0.1");
-            PcFile("s.wav", new byte[5000]);
+            PcFile("s.wav", new byte[50000]);
             h.Open();
             Connect();
             Click("BT_SCRIPT");
@@ -183,6 +183,7 @@ namespace mutil_rwc2010.Tests
             Thread.Sleep(300);
             Assert.Equal(streamed, t.StreamedBytes);
             Assert.Equal("START", h.Get<Button>("BT_START_STREAM").Text);
+            Assert.Equal("DAB", h.Call("query_remote_cmd", h.Get<LORDENIA.rwcRmt>("rmt").rwcSock1, "READ:SETUP:TESTER_MODE?"));
         }
 
         [Fact]
