@@ -298,7 +298,7 @@ namespace LORDENIA
             disable_form();
             List<string> _ftp_flist = getFtpListFiles();
 
-            LST_SVR_FILES.DataSource = _ftp_flist;
+            Invoke((MethodInvoker)delegate { LST_SVR_FILES.DataSource = _ftp_flist; });
 
             hide_win(PN_WAIT_WINDOW);
             enable_form(); 
@@ -344,7 +344,7 @@ namespace LORDENIA
 
                 for (int i = 0; i < final_list.Count; i++)
                 {
-                    TB_WAIT_UPDATING_MSG.Text = "Updating file information " + (i + 1).ToString() + " of " + final_list.Count.ToString();
+                    Invoke((MethodInvoker)delegate { TB_WAIT_UPDATING_MSG.Text = "Updating file information " + (i + 1).ToString() + " of " + final_list.Count.ToString(); });
 
                     // One extra GetFileSize request is made per file. Listing time grows with the
                     // number of files, which is why a progress message is updated on each pass.
@@ -365,13 +365,13 @@ namespace LORDENIA
                 }
 
                 List<string> myFileSizeList = myFileSize.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                LST_FTP_FSIZE.DataSource = myFileSizeList;
+                Invoke((MethodInvoker)delegate { LST_FTP_FSIZE.DataSource = myFileSizeList; });
 
                 streamReader.Close();
                 response.Close();
 
 
-                TB_WAIT_UPDATING_MSG.Text = "";
+                Invoke((MethodInvoker)delegate { TB_WAIT_UPDATING_MSG.Text = ""; });
 
                 return final_list;
             }
@@ -608,6 +608,7 @@ namespace LORDENIA
         /// </summary>
         private void update_files_info(ListBox fList, TextBox InfoBox,int mode)
         {
+            if (InvokeRequired) { Invoke(new Action<ListBox, TextBox, int>(update_files_info), fList, InfoBox, mode); return; }
             InfoBox.Text = disp_flist_info(fList);
 
             if (fList == LST_SVR_FILES)

@@ -257,12 +257,14 @@ namespace LORDENIA
         /// </summary>
         private void disable_form()
         {
+            if (InvokeRequired) { Invoke(new Action(disable_form)); return; }
             PN_MENU_BUTTON.Enabled = false;
             TAB_MAIN.Enabled = false;
         }
 
         private void enable_form()
         {
+            if (InvokeRequired) { Invoke(new Action(enable_form)); return; }
             PN_MENU_BUTTON.Enabled = true;
             TAB_MAIN.Enabled = true;
         }

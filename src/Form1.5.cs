@@ -193,6 +193,7 @@ namespace LORDENIA
         /// </summary>
         private void update_pc_cnts_list(ListBox myLst, string fullpath, TextBox LbInfo)
         {
+            if (InvokeRequired) { Invoke(new Action<ListBox, string, TextBox>(update_pc_cnts_list), myLst, fullpath, LbInfo); return; }
             List<string> sort_item = new List<string>();
 
             try

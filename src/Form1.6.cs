@@ -683,29 +683,37 @@ namespace LORDENIA
         void scrip_thrd_1()
         {
             run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, gRunning_Script_1_Flag);
+            Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_1.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_1);
+            });
             gRunning_Script_1_Flag = false;
         }
         void scrip_thrd_2()
         {
             run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, gRunning_Script_2_Flag);
+            Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_2.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_2);
+            });
             gRunning_Script_2_Flag = false;
         }
         void scrip_thrd_3()
         {
             run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, gRunning_Script_3_Flag);
+            Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_3.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_3);
+            });
             gRunning_Script_3_Flag = false;
         }
         void scrip_thrd_4()
         {
             run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, gRunning_Script_4_Flag);
+            Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_4.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_4);
+            });
             gRunning_Script_4_Flag = false;
         }
 

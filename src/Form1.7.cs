@@ -219,6 +219,8 @@ namespace LORDENIA
             int i = 0;
             List<string> fileNameListFromDORRIBEX = new List<string>();
             List<string> sortedFileNameList = new List<string>();
+            // What this thread does to the controls runs on the form's thread.
+            Invoke((MethodInvoker)delegate {
             try
             {
                 if (LST_RWC_FLIST.Items.Count > 0)
@@ -244,6 +246,7 @@ namespace LORDENIA
             catch (Exception)
             {
             }
+            });
 
 
             string ret = "";
@@ -288,7 +291,7 @@ namespace LORDENIA
                 string tmpFilStr = "";
                 // With a count of 0 this label reads "0 file"; the plural is used only from 1
                 // upward.
-                LB_RWC_FLIST_DESC.Text = numDorribexFiles.ToString() + ((numDorribexFiles >= 1) ? " files" : " file");
+                Invoke((MethodInvoker)delegate { LB_RWC_FLIST_DESC.Text = numDorribexFiles.ToString() + ((numDorribexFiles >= 1) ? " files" : " file"); });
 
 
                 try
@@ -334,6 +337,7 @@ namespace LORDENIA
 
                 if (nakReceived == false)
                 {
+                    Invoke((MethodInvoker)delegate {
                     #region sort files
 
                     // already files has been  put into GLst. sync with gGtypeList
@@ -407,9 +411,11 @@ namespace LORDENIA
                         System.Windows.Forms.MessageBox.Show(ex.ToString());
                     }
                     #endregion
+                    });
                 }
             }
 
+            Invoke((MethodInvoker)delegate {
             pc_files_dl_dupl_nums = 0;
             pc_files_dl_sele_nums = 0;
             update_files_info(LST_XFER_FILES, LB_NUM_XFER_FILES, 1);
@@ -418,6 +424,7 @@ namespace LORDENIA
             // monitor timer; they are brought back here once the list has been refreshed.
             PN_MENU_BUTTON.Enabled = true;
             timer_mon.Start();
+            });
         }
         #region get_dorribex_file_list
         private void get_rwc2010_flist()
@@ -615,7 +622,7 @@ namespace LORDENIA
             }
             gDeletingFileFlag = 0;
             Thread.Sleep(1000);
-            timer_mon.Start();
+            Invoke((MethodInvoker)delegate { timer_mon.Start(); });
         }
         #endregion
 
@@ -674,6 +681,7 @@ namespace LORDENIA
 
         public void WebClient_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
+            if (InvokeRequired) { Invoke(new DownloadProgressChangedEventHandler(WebClient_DownloadProgressChanged), sender, e); return; }
             try
             {
                 dbg_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
@@ -723,6 +731,7 @@ namespace LORDENIA
         #region show & hide with bringing to front
         private void show_win(System.Windows.Forms.Panel myPn)
         {
+            if (InvokeRequired) { Invoke(new Action<Panel>(show_win), myPn); return; }
             // The debug panel is placed 50 px in from the bottom-right corner; every other panel
             // is centred on the form.
             if (myPn == PN_RBT_DEBUG)
@@ -739,6 +748,7 @@ namespace LORDENIA
 
         private void hide_win(System.Windows.Forms.Panel myPn)
         {
+            if (InvokeRequired) { Invoke(new Action<Panel>(hide_win), myPn); return; }
             if (myPn == PN_FDOWN_WARNING)
             {
                 // Panels are hidden by moving them off-screen above and to the left instead of
@@ -800,24 +810,26 @@ namespace LORDENIA
             // decide.
             if (svr_files_dl_dupl_nums != svr_files_dl_sele_nums || CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked == false)
             {
+                int i = 0;
+                int skip_down = 0;
+                bool stopRequested = false;
+                Invoke((MethodInvoker)delegate {
                 show_win(PN_DN_FACT_FILES_WIN);
                 LB_FACTORY_FILES_NUM.Text = "..";
                 LB_FACTORY_FILES_PER.Text = "..";
-                int i = 0;
                 gCurFactFile = 1;
                 gDlElapsed_time = 0;
                 gtimer_dl_elapsed_en = 1;
                 PROG_FACTORY_FILE.Value = 0;
                 PROG_FACTORY_FILE_TOTAL.Value = 0;
-                int skip_down = 0;
-                bool stopRequested = false;
                 timer_dl_elapsed.Start();
+                });
                 for (i = 0; i < LST_SVR_FILES.SelectedItems.Count; i++)
                 {
                     if (gStopFactFileDn_flag == 1)
                         break;
 
-                    PN_MENU_BUTTON.Enabled = false;
+                    Invoke((MethodInvoker)delegate { PN_MENU_BUTTON.Enabled = false; });
                     string[] tmpArr = Regex.Split(LST_SVR_FILES.SelectedItems[i].ToString(), " ");
                     string fileName = tmpArr[tmpArr.Length - 1].Replace(" ", "").Replace("\t", "");
                     // The list item is expected to begin with the size followed by "MB" and to end
@@ -892,7 +904,7 @@ namespace LORDENIA
                         break;
                     if (skip_down != 1) // not same file in the PC.
                     {
-                        LB_CUR_FACT_FILE.Text = fileName + "  " + tmpFsize.ToString() + " MB";
+                        Invoke((MethodInvoker)delegate { LB_CUR_FACT_FILE.Text = fileName + "  " + tmpFsize.ToString() + " MB"; });
                         gCurFactFile = i + 1;
                         string ftpfileName = FTP_FILE_SVR_PATH + fileName;
                         //build the destination file path
@@ -901,11 +913,13 @@ namespace LORDENIA
                         // Copy the file from the FTP server to local machine
                         if (CheckIfFileExistsOnServer(ftpfileName) == true)
                         {
+                            Invoke((MethodInvoker)delegate {
                             LB_FACTORY_FILES_NUM.Text = gCurFactFile.ToString() + "/" + LST_SVR_FILES.SelectedItems.Count.ToString();
                             // The integer division rounds down; for example the 2nd of 3 files
                             // gives 200/3 = 66.
                             if (LST_SVR_FILES.SelectedItems.Count > 0)
                                 PROG_FACTORY_FILE_TOTAL.Value = ((gCurFactFile * 100 / LST_SVR_FILES.SelectedItems.Count) < 100) ? (gCurFactFile * 100 / LST_SVR_FILES.SelectedItems.Count) : 100;
+                            });
 
                             // The flag is cleared before the download starts so that a completion
                             // left over from the previous file cannot end the wait early.
@@ -952,7 +966,7 @@ namespace LORDENIA
             hide_win(PN_DN_FACT_FILES_WIN);
             update_pc_cnts_list(LST_XFER_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
             enable_form();
-            this.Enabled = true;
+            Invoke((MethodInvoker)delegate { this.Enabled = true; });
         }
 
         /// <summary>
@@ -1110,14 +1124,18 @@ namespace LORDENIA
             for (int i = 1; i <= sd_format_time_sec; i++)
             {
                 Thread.Sleep(1000);
+                Invoke((MethodInvoker)delegate {
                 LB_SD_FORMAT_PER.Text = (i * 100 / sd_format_time_sec).ToString("F0") + "%";
                 PROG_SD_FORMAT.Value = ((i * 100 / sd_format_time_sec) < 100) ? (i * 100 / sd_format_time_sec) : 100;
+                });
             }
+            Invoke((MethodInvoker)delegate {
             enable_form();
             hide_win(PN_FORMAT_SD_WIN);
             LST_RWC_FLIST.Items.Clear();
             LB_RWC_FLIST_DESC.Text = "No file";
             timer_mon.Start();
+            });
         }
         private void BT_FORMAT_SD_Click(object sender, EventArgs e)
         {

@@ -197,14 +197,17 @@ namespace LORDENIA
         /// replace are deleted.
         /// </summary>
         void dl_files_pc_2_rwc_thrd() {
+            // What this thread does to the controls runs on the form's thread.
+            Invoke((MethodInvoker)delegate {
             TB_CUR_PATH.Enabled = false;
 
             disable_form();
+            });
             // The whole transfer is skipped only when every selected file is a duplicate and
             // skipping of different-sized files is ticked.
             if ((pc_files_dl_dupl_nums != pc_files_dl_sele_nums) || !CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)
             {
-                LB_RT_TX_FNAME.Text = "";
+                Invoke((MethodInvoker)delegate { LB_RT_TX_FNAME.Text = ""; });
                 gDlElapsed_time = 0;
                 gtimer_dl_elapsed_en = 1;
 
@@ -214,13 +217,13 @@ namespace LORDENIA
 
                 if (CK_RT.Checked)
                 {
-                    BT_START_STREAM.Text = "STOP";
+                    Invoke((MethodInvoker)delegate { BT_START_STREAM.Text = "STOP"; });
                     // Streaming repeats the same file until g_bDownThreadAlive is cleared
                     // elsewhere or file_streaming returns nonzero.
                     do
                     {
                         string f_name = get_fname_from_list(LST_XFER_FILES.SelectedItem.ToString());
-                        LB_RT_TX_FNAME.Text = f_name;
+                        Invoke((MethodInvoker)delegate { LB_RT_TX_FNAME.Text = f_name; });
                         f_name = TB_CUR_PATH.Text + "\\" + f_name;
 
                         if (rmt.file_streaming(f_name) != 0)
@@ -228,7 +231,7 @@ namespace LORDENIA
                             rmt.g_bDownThreadAlive = false;
                             break;
                         }
-                        PROG_BAR.Value = 0;
+                        Invoke((MethodInvoker)delegate { PROG_BAR.Value = 0; });
                     } while (rmt.g_bDownThreadAlive);
                 }
                 else
@@ -237,7 +240,7 @@ namespace LORDENIA
                     show_win(this.PN_DIAGNOSE);
                     int i = 0;
                     rmt.g_bDownThreadAlive = true;
-                    PROG_BAR.Value = 0;
+                    Invoke((MethodInvoker)delegate { PROG_BAR.Value = 0; });
                     rmt.fxDnProg = 0;
 
                     // The flag arrays are fixed at 1000 entries, so selecting more than 1000 files
@@ -264,12 +267,14 @@ namespace LORDENIA
                             break;
                         }
 
+                        Invoke((MethodInvoker)delegate {
                         LB_RT_TX_FNAME.Text = "(" + (i + 1).ToString() + "/" + LST_XFER_FILES.SelectedItems.Count.ToString() + ")" + get_fname_from_list(LST_XFER_FILES.SelectedItems[i].ToString());
 
                         pure_name = get_fname_from_list(LST_XFER_FILES.SelectedItems[i].ToString());
                         f_size_str = get_fsize_from_list(LST_XFER_FILES.SelectedItems[i].ToString());
 
                         LB_RT_TX_FNAME.Text = pure_name;
+                        });
 
                         l_path = TB_CUR_PATH.Text + "\\" + pure_name;
 
@@ -374,11 +379,11 @@ namespace LORDENIA
                             {
 
                                 pure_name = get_fname_from_list(LST_XFER_FILES.SelectedItems[i].ToString());
-                                LB_RT_TX_FNAME.Text = pure_name + "  " + get_fsize_from_list(LST_XFER_FILES.SelectedItems[i].ToString());
+                                Invoke((MethodInvoker)delegate { LB_RT_TX_FNAME.Text = pure_name + "  " + get_fsize_from_list(LST_XFER_FILES.SelectedItems[i].ToString()); });
 
                                 l_path = TB_CUR_PATH.Text + "\\" + pure_name;
                                 gCurCntsFile = i + 1;
-                                LB_CNTS_FILES_NUM.Text = gCurCntsFile.ToString() + "/" + LST_XFER_FILES.SelectedItems.Count.ToString();
+                                Invoke((MethodInvoker)delegate { LB_CNTS_FILES_NUM.Text = gCurCntsFile.ToString() + "/" + LST_XFER_FILES.SelectedItems.Count.ToString(); });
                                 try
                                 {
                                     if (b_ow[i] == 0)
@@ -389,8 +394,10 @@ namespace LORDENIA
                                             MessageBox.Show("Some problem happended");
                                         }
                                         else{
+                                            Invoke((MethodInvoker)delegate {
                                             LST_RWC_FLIST.Items.Add(LST_XFER_FILES.SelectedItems[i].ToString());
                                             LST_RWC_FLIST.TopIndex = LST_RWC_FLIST.Items.Count - 1;
+                                            });
                                         }
                                     }
                                 }
@@ -416,8 +423,10 @@ namespace LORDENIA
                 hide_win(this.PN_DIAGNOSE);
             }
 
+            Invoke((MethodInvoker)delegate {
             CK_RT_PLAY.Enabled = true;
             BT_START_STREAM.Text = "START";
+            });
 
             gDlElapsed_time = 0;
             gtimer_dl_elapsed_en = 0;
@@ -525,6 +534,7 @@ namespace LORDENIA
 
         void dbg_msg(string msg)
         {
+            if (InvokeRequired) { Invoke(new Action<string>(dbg_msg), msg); return; }
             if (CK_SHOW_DEBUG.Checked)
             {
                 RTB_DEBUG.AppendText(msg);

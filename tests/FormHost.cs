@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using LORDENIA;
 using Xunit;
@@ -58,17 +60,16 @@ namespace mutil_rwc2010.Tests
         }
 
         /// <summary>
-        /// Waits until the condition holds or the time is up. Only with pump does the form's message
-        /// loop run meanwhile (for a worker thread that Invokes): Mono's controls are not safe to
-        /// paint while the program's worker threads change them.
+        /// Waits until the condition holds or the time is up, running the form's message loop
+        /// meanwhile: the program's worker threads hand their control changes to it.
         /// </summary>
-        public static bool WaitFor(Func<bool> cond, int ms = 10000, bool pump = false)
+        public static bool WaitFor(Func<bool> cond, int ms = 10000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (!cond())
             {
                 if (DateTime.Now > end) return false;
-                if (pump) Application.DoEvents();
+                Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
             return true;
@@ -89,6 +90,10 @@ namespace mutil_rwc2010.Tests
 
         public void Dispose()
         {
+            // The form's worker threads end first, while the form still takes what they hand it.
+            if (Form != null && !Form.IsDisposed)
+                WaitFor(() => typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(Thread))
+                    .All(f => { var t = (Thread)f.GetValue(Form); return t == null || !t.IsAlive; }), 3000);
             if (Form != null && !Form.IsDisposed) Form.Close();
             // The form's fonts are finalized now, while nothing else draws: libgdiplus frees them
             // unsafely on the finalizer thread otherwise.

@@ -163,27 +163,35 @@ namespace mutil_rwc2010.Tests
         public void Start_streams_the_chosen_file_and_stop_ends_it()
         {
             var t = Start("127.0.0.1");
-            PcFile("s.wav", new byte[50000]);
+            PcFile("s.wav", new byte[10000000]);
             h.Open();
             Connect();
             Click("BT_SCRIPT");
             h.Get<RichTextBox>("RTB_CTRL_PANEL_1").Text = "CONF:DAB:COMPONENT:CONTENTS_TYPE 0 EXTERNAL";
             Click("BT_RUN_SCRIPT_1");
-            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_1").IsAlive, pump: true));
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_1").IsAlive));
             Click("BT_FILE");
 
             SelectPc("s.wav");
             Click("BT_SHOW_STREAMING_PN");
-            Click("BT_START_STREAM");
-            Assert.True(FormHost.WaitFor(() => t.StreamedBytes > 10000));
-            Assert.Equal("STOP", h.Get<Button>("BT_START_STREAM").Text);
-            Click("BT_START_STREAM");
-            Assert.True(Idle());
-            long streamed = t.StreamedBytes;
-            Thread.Sleep(300);
-            Assert.Equal(streamed, t.StreamedBytes);
-            Assert.Equal("START", h.Get<Button>("BT_START_STREAM").Text);
-            Assert.Equal("DAB", h.Call("query_remote_cmd", h.Get<LORDENIA.rwcRmt>("rmt").rwcSock1, "READ:SETUP:TESTER_MODE?"));
+            var rmt = h.Get<LORDENIA.rwcRmt>("rmt");
+            for (int run = 0; run < 3; run++)
+            {
+                long before = t.StreamedBytes;
+                Click("BT_START_STREAM");
+                Assert.True(FormHost.WaitFor(() => t.StreamedBytes > before + 10000));
+                Assert.Equal("STOP", h.Get<Button>("BT_START_STREAM").Text);
+                // STOP lands as a packet is read from the file and sent: its reply is still read.
+                long sent = Volatile.Read(ref rmt.gfs);
+                Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref rmt.gfs) != sent, 5000));
+                Click("BT_START_STREAM");
+                Assert.True(Idle());
+                long streamed = t.StreamedBytes;
+                Thread.Sleep(300);
+                Assert.Equal(streamed, t.StreamedBytes);
+                Assert.Equal("START", h.Get<Button>("BT_START_STREAM").Text);
+                Assert.Equal("DAB", h.Call("query_remote_cmd", rmt.rwcSock1, "READ:SETUP:TESTER_MODE?"));
+            }
         }
 
         [Fact]
@@ -216,7 +224,7 @@ namespace mutil_rwc2010.Tests
             script.Text = "*RST\n# CONF:SKIPPED 1\nsleep 400\nCONF:DAB:ENSEMBLE:LABEL RWC";
             var started = DateTime.Now;
             Click("BT_RUN_SCRIPT_2");
-            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_2").IsAlive, pump: true));
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_2").IsAlive));
             Assert.True(DateTime.Now - started >= TimeSpan.FromMilliseconds(400));
             Assert.Equal(new[] { "*IDN?", "*RST", "CONF:DAB:ENSEMBLE:LABEL RWC" }, t.CommandsSent());
 
