@@ -67,29 +67,29 @@ namespace LORDENIA
             // abort fails.
             save_ini_util();
             save_ini_tested_val();
-            // Any of these thread fields can be null if its task never ran, in which case IsAlive
-            // throws; the empty catch then skips every thread checked after it.
+            // Any of these thread fields can be null if its task never ran: each line tests its own
+            // thread for null, so the threads after it are still aborted.
             try
             {
-                if (file_down_thr.IsAlive == true)
+                if (file_down_thr != null && file_down_thr.IsAlive == true)
                     file_down_thr.Abort();
-                if (ftp_down_thr.IsAlive == true)
+                if (ftp_down_thr != null && ftp_down_thr.IsAlive == true)
                     ftp_down_thr.Abort();
-                if (script_run_thr_1.IsAlive == true)
+                if (script_run_thr_1 != null && script_run_thr_1.IsAlive == true)
                     script_run_thr_1.Abort();
-                if (script_run_thr_2.IsAlive == true)
+                if (script_run_thr_2 != null && script_run_thr_2.IsAlive == true)
                     script_run_thr_2.Abort();
-                if (script_run_thr_3.IsAlive == true)
+                if (script_run_thr_3 != null && script_run_thr_3.IsAlive == true)
                     script_run_thr_3.Abort();
-                if (script_run_thr_4.IsAlive == true)
+                if (script_run_thr_4 != null && script_run_thr_4.IsAlive == true)
                     script_run_thr_4.Abort();
-                if (flist_thr.IsAlive == true)
+                if (flist_thr != null && flist_thr.IsAlive == true)
                     flist_thr.Abort();
-                if (fdel_thr.IsAlive == true)
+                if (fdel_thr != null && fdel_thr.IsAlive == true)
                     fdel_thr.Abort();
-                if (ftp_down_thr.IsAlive == true)
+                if (ftp_down_thr != null && ftp_down_thr.IsAlive == true)
                     ftp_down_thr.Abort();
-                if (get_flist_fr_ftp_thr.IsAlive == true)
+                if (get_flist_fr_ftp_thr != null && get_flist_fr_ftp_thr.IsAlive == true)
                     get_flist_fr_ftp_thr.Abort();
 
 

@@ -238,6 +238,22 @@ namespace mutil_rwc2010.Tests
         }
 
         [Fact]
+        public void Closing_the_form_ends_a_script_in_its_sleep()
+        {
+            var t = Start("127.0.0.1");
+            h.Open();
+            Click("BT_SCRIPT");
+            Connect();
+            h.Get<RichTextBox>("RTB_CTRL_PANEL_1").Text = "sleep 1500\nCONF:AFTER:CLOSE 1";
+            Click("BT_RUN_SCRIPT_1");
+            var script = h.Get<Thread>("script_run_thr_1");
+            h.Form.Close();
+            Assert.True(FormHost.WaitFor(() => !script.IsAlive, 1000));
+            Thread.Sleep(1500);
+            Assert.DoesNotContain("CONF:AFTER:CLOSE 1", t.CommandsSent());
+        }
+
+        [Fact]
         public void Text_editor_set_sends_the_labels_hex()
         {
             var t = Start("127.0.0.1");
