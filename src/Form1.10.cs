@@ -229,7 +229,7 @@ namespace LORDENIA
                 BT_DRM_MRR_TREE_TOP.Text = STR_MINUS_SYM;
                 BT_MRR_7_4_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_5_TREE.Text = STR_MINUS_SYM;
-                BT_MRR_7_6_TREE.Text = "▽+";
+                BT_MRR_7_6_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_7_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_8_TREE.Text = STR_MINUS_SYM;
                 BT_MRR_7_9_TREE.Text = STR_MINUS_SYM;
@@ -352,8 +352,9 @@ namespace LORDENIA
                     ftpRequest4Length.Method = WebRequestMethods.Ftp.GetFileSize;
 
                     ftpRequest4Length.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
-                    response = (FtpWebResponse)ftpRequest4Length.GetResponse();
-                    long filesize = response.ContentLength;
+                    FtpWebResponse sizeResponse = (FtpWebResponse)ftpRequest4Length.GetResponse();
+                    long filesize = sizeResponse.ContentLength;
+                    sizeResponse.Close();
 
                     // Each entry is prefixed with its size in MiB to three decimals, padded to
                     // eight characters, then a tab. For example, 3,145,728 bytes gives "   3.000
@@ -377,8 +378,11 @@ namespace LORDENIA
             }
             catch (Exception)
             {
+                // This runs on the listing thread, which has no handler of its own: the failure is
+                // shown here and an empty list is bound.
                 hide_win(PN_WAIT_WINDOW);
-                throw;
+                MessageBox.Show("Cannot access to the server");
+                return new List<string>();
             }
 
         }
@@ -568,8 +572,9 @@ namespace LORDENIA
                         CONTENTS_TYPE = 1;
                         break;
                     }
-                    else
+                    else if (dt >= dend - 1)
                     {
+                        // Refused only when the last slot is not EXTERNAL either.
                         MessageBox.Show("Please set a CONTENTS_TYPE as EXTERNAL");
                         return;
                     }
@@ -580,6 +585,9 @@ namespace LORDENIA
             gDnIndex = 0;
             rmt.g_bDownThreadAlive = true;
             PRG_REQ_BAR.Style = ProgressBarStyle.Marquee;
+            // STOP is shown at once, so a second click takes the stop branch and starts no second
+            // transfer thread.
+            BT_START_STREAM.Text = "STOP";
             BT_START_STREAM.Image = global::mutil_rwc2010.Properties.Resources.stop_s3;
             file_down_thr = new Thread(new ThreadStart(this.dl_files_pc_2_rwc_thrd));
             file_down_thr.Start();

@@ -276,8 +276,13 @@ namespace LORDENIA
                 MessageBox.Show("Please, connect a RWC2010 first");
                 return;
             }
+            if (LST_XFER_FILES.SelectedItems.Count < 1)
+            {
+                MessageBox.Show("Please select a file for streaming");
+                return;
+            }
             LST_XFER_FILES.SelectionMode = SelectionMode.One;
-            // An item must be selected, because SelectedItem is dereferenced directly. Spaces are
+            // SelectedItem is dereferenced directly, which the check above allows. Spaces are
             // removed first, and then tabs become single spaces, so tab-separated columns end up
             // joined by one space.
             LB_RT_TX_FNAME.Text = LST_XFER_FILES.SelectedItem.ToString().Replace(" ", "").Replace("\t", " ");

@@ -576,9 +576,10 @@ namespace LORDENIA
 
         private void NUM_RTX_START_VALUE_ValueChanged(object sender, EventArgs e)
         {
-            // The cast applies before the multiply, so a fraction is dropped. A value of 2.5 gives
-            // 2 and then a track bar value of 20.
-            TRB_START_P.Value = (int)NUM_RTX_START_VALUE.Value * 10;
+            // The cast applies after the multiply, so a value of 2.5 gives a track bar value of 25.
+            // The value is also where the next stream starts, as a scroll of the track bar sets.
+            TRB_START_P.Value = (int)(NUM_RTX_START_VALUE.Value * 10);
+            rmt.gRtxStartPosition = (double)NUM_RTX_START_VALUE.Value;
         }
 
         private void LBox_DrawItem(System.Object sender, DrawItemEventArgs e)
@@ -656,7 +657,8 @@ namespace LORDENIA
         private void TB_CUR_PATH_MouseClick(object sender, MouseEventArgs e)
         {
             // Starting a folder path through the shell opens it in Explorer.
-            System.Diagnostics.Process.Start(TB_CUR_PATH.Text);
+            try { System.Diagnostics.Process.Start(TB_CUR_PATH.Text); }
+            catch (Exception) { MessageBox.Show("cannot open folder\n" + TB_CUR_PATH.Text); }
         }
 
 

@@ -823,7 +823,7 @@ namespace LORDENIA
             new string[] {"CONF:ANALOG:RDS:TMC_MGS_R"       , "0"      , ""   , "0"},
             new string[] {"READ:ANALOG:RDS:TMC_MGS_R?"      , "0"      , ""   , ""},
             new string[] {"CONF:ANALOG:RDS:TMC_MGS_U"       , "0"      , ""   , "0"},
-            new string[] {"READ:ANALOG:RDS:TMC_MGS_U?"      , "0"      , ""   , "0"},
+            new string[] {"READ:ANALOG:RDS:TMC_MGS_U?"      , "0"      , ""   , ""},
             new string[] {"CONF:ANALOG:RDS:TMC"             , "0"      , ""   , "ON"},
             new string[] {"READ:ANALOG:RDS:TMC?"            , "0"      , ""   , ""},
             new string[] {"CONF:ANALOG:RDS:EON"             , "0"      , ""   , "ON"},

@@ -273,7 +273,7 @@ namespace LORDENIA
                 try
                 {
 
-                    if (dsts.Length != 0)
+                    // An empty folder also binds its empty list and sets the count label.
                     {
                         for (j = 0; j < dsts.Length; j++)
                         {
@@ -542,11 +542,12 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// Deselecting works by rebuilding the grid, which restores every row's check state from
-        /// the select-all box.
+        /// Deselecting works by clearing the select-all box and rebuilding the grid, which restores
+        /// every row's check state from that box.
         /// </summary>
         private void BT_CMD_DESEL_ALL_Click(object sender, EventArgs e)
         {
+            CK_SCR_CM_SEL_ALL.Checked = false;
             load_cmd();
         }
         
@@ -864,8 +865,12 @@ namespace LORDENIA
 
             
 
-            objIni1.IniWriteValue("ENV", "WIDTH", this.Size.Width.ToString());
-            objIni1.IniWriteValue("ENV", "HEIGHT", this.Size.Height.ToString());
+            // A minimized window's size is not kept; the last saved size stays.
+            if (this.WindowState != FormWindowState.Minimized)
+            {
+                objIni1.IniWriteValue("ENV", "WIDTH", this.Size.Width.ToString());
+                objIni1.IniWriteValue("ENV", "HEIGHT", this.Size.Height.ToString());
+            }
 
         }
 

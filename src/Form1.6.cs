@@ -91,10 +91,11 @@ namespace LORDENIA
                         }
                         catch (Exception)
                         {
-                            // Inner failure (socket creation, connect or query) clears only the
-                            // endpoint. The button caption and colour stay as they were before
-                            // this branch.
+                            // Inner failure (socket creation, connect or query) clears the
+                            // endpoint and closes the socket. The button caption and colour stay
+                            // as they were before this branch.
                             rmt.RemoteIpEndPoint1 = null;
+                            if (rmt.rwcSock1 != null) rmt.rwcSock1.Close();
                         }
                     }
                     catch (Exception)
@@ -167,6 +168,7 @@ namespace LORDENIA
                         catch (Exception)
                         {
                             rmt.RemoteIpEndPoint2 = null;
+                            if (rmt.rwcSock2 != null) rmt.rwcSock2.Close();
                         }
                     }
                     catch (Exception)
@@ -214,6 +216,7 @@ namespace LORDENIA
                         catch (Exception)
                         {
                             rmt.RemoteIpEndPoint3 = null;
+                            if (rmt.rwcSock3 != null) rmt.rwcSock3.Close();
                             return;
                         }
 
@@ -300,6 +303,7 @@ namespace LORDENIA
                         catch (Exception)
                         {
                             rmt.RemoteIpEndPoint4 = null;
+                            if (rmt.rwcSock4 != null) rmt.rwcSock4.Close();
                         }
                     }
                     catch (Exception)
@@ -361,6 +365,7 @@ namespace LORDENIA
                         catch (Exception)
                         {
                             rmt.RemoteIpEndPoint_inf1 = null;
+                            if (rmt.rwcSock_inf1 != null) rmt.rwcSock_inf1.Close();
 
                             // The interferer panel is greyed on any socket or query failure, as
                             // well as on bad address text below.
@@ -422,6 +427,7 @@ namespace LORDENIA
                         catch (Exception)
                         {
                             rmt.RemoteIpEndPoint_inf2 = null;
+                            if (rmt.rwcSock_inf2 != null) rmt.rwcSock_inf2.Close();
                             GR_DRM_MRR_RWC_EQ_3.BackColor = Color.DarkGray;
                         }
                     }
@@ -682,7 +688,7 @@ namespace LORDENIA
         /// </summary>
         void scrip_thrd_1()
         {
-            run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, gRunning_Script_1_Flag);
+            run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, ref gRunning_Script_1_Flag);
             Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_1.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_1);
@@ -691,7 +697,7 @@ namespace LORDENIA
         }
         void scrip_thrd_2()
         {
-            run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, gRunning_Script_2_Flag);
+            run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, ref gRunning_Script_2_Flag);
             Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_2.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_2);
@@ -700,7 +706,7 @@ namespace LORDENIA
         }
         void scrip_thrd_3()
         {
-            run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, gRunning_Script_3_Flag);
+            run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, ref gRunning_Script_3_Flag);
             Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_3.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_3);
@@ -709,7 +715,7 @@ namespace LORDENIA
         }
         void scrip_thrd_4()
         {
-            run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, gRunning_Script_4_Flag);
+            run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, ref gRunning_Script_4_Flag);
             Invoke((MethodInvoker)delegate {
             BT_RUN_SCRIPT_4.Text = "RUN";
             set_run_btn(BT_RUN_SCRIPT_4);
@@ -723,12 +729,12 @@ namespace LORDENIA
         /// milliseconds given by its last space-separated word; for example "sleep 500" waits 500
         /// ms plus the usual 100 ms gap.
         /// </summary>
-        void run_script_thread(Socket mySock, RichTextBox myRTB, bool running_flag)
+        void run_script_thread(Socket mySock, RichTextBox myRTB, ref bool running_flag)
         {
             int i = 0;
-            // The lines are copied once at start, so edits to the panel during a run do not affect
-            // it.
-            string[] lines = myRTB.Lines;
+            // The lines are copied once at start, on the form's thread, so edits to the panel
+            // during a run do not affect it.
+            string[] lines = (string[])Invoke(new Func<string[]>(() => myRTB.Lines));
 
             for (i=0; i<lines.Length; i++)
             {

@@ -563,9 +563,9 @@ namespace LORDENIA
 
                             // Only the length is checked to be above 1 before element [2] is read,
                             // so an entry with exactly two fields throws here and lands in the
-                            // catch block. The variables are also not reset between files, so a
-                            // file whose entry fails the check reuses the previous file's size and
-                            // index.
+                            // catch block. The size is reset for each file, so a file without an
+                            // entry is left out.
+                            fSize = "";
                             if(tmpStrArr.Length>1)
                             {
                                 fSize = tmpStrArr[0].Replace("\n", "").Replace("\t", "").Trim();
@@ -687,10 +687,6 @@ namespace LORDENIA
                 dbg_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
                 double bytesIn = e.BytesReceived;
                 double totalBytes = e.TotalBytesToReceive;
-                // The received byte count is doubled before the percentage is taken, so the bar
-                // reaches 100 when half the reported total has arrived; the clamp on the next line
-                // keeps the value from passing 100 after that.
-                bytesIn = bytesIn + bytesIn;
                 gFtpFileDlPercent = (int)((bytesIn / totalBytes) * 100);
                 // ProgressBar.Value throws when set above its Maximum, so the percentage is capped
                 // at 100 before it is assigned below.
@@ -785,7 +781,7 @@ namespace LORDENIA
             {
 
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-
+                response.Close();
                 return true;
             }
             catch (WebException ex)
@@ -855,11 +851,10 @@ namespace LORDENIA
                                 break;
                             }
 
-                            // A plain substring test is used, so a PC file whose path merely
-                            // contains the name, such as "old_abc.wav" for "abc.wav", also counts
-                            // as a match. Only the first match is used, because every branch below
+                            // Only a PC file of exactly this name matches, not "old_abc.wav" for
+                            // "abc.wav". Only the first match is used, because every branch below
                             // breaks out of the loop.
-                            if (pc_file_list[j].Contains(fileName))
+                            if (System.IO.Path.GetFileName(pc_file_list[j]) == fileName)
                             {
                                 System.IO.FileInfo info = new System.IO.FileInfo(pc_file_list[j]);
                                 // The PC size is rounded to three decimals of MB in the same way
@@ -992,12 +987,8 @@ namespace LORDENIA
                     for (j = 0; j < tarList.Items.Count; j++)
                     {
                         string tmpStr2 = get_fname_from_list(tarList.Items[j].ToString()).ToLower().Replace(" ", "").Replace("\n", "");
-                        // The target name is cut to the length of the source name before
-                        // comparing, so a source name counts as duplicated when it is a prefix of
-                        // a target name. One source can also match several targets, so the count
-                        // can be larger than the selection.
-                        if (tmpStr2.Length > tmpStr1.Length)
-                            tmpStr2 = tmpStr2.Substring(0, tmpStr1.Length);
+                        // Only a target of the same name counts as a duplicate; a source name
+                        // that is a prefix of a target name does not.
                         if (tmpStr1.Equals(tmpStr2) == true)
                         {
                             selFileIdx[duplicatedFilenums] = i;

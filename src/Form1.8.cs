@@ -49,9 +49,8 @@ namespace LORDENIA
             get_len = 0;
             try { get_len = rmt.rwcSock1.Receive(read_data); } catch (System.Exception ) { }
 
-            // Replies of 2048 bytes or more are not copied, but idx still advances by their length
-            // and the loop still reads their first byte.
-            if ((get_len > 1) && (get_len < max_val))
+            // A reply fills at most the 2048-byte buffer, and every reply's payload is copied.
+            if ((get_len > 1) && (get_len <= max_val))
             {
                 try { System.Buffer.BlockCopy(read_data, 1, img_data, 0, get_len - 1); } 
                 catch { return -1; }
@@ -82,7 +81,7 @@ namespace LORDENIA
                 get_len = 0;
                 try { get_len = rmt.rwcSock1.Receive(read_data); } catch (System.Exception ) { }
 
-                if ((get_len > 1) && (get_len < max_val))
+                if ((get_len > 1) && (get_len <= max_val))
                 {
                     try { System.Buffer.BlockCopy(read_data, 1, img_data, idx, get_len - 1); }
                     catch { return -1; }
@@ -167,12 +166,7 @@ namespace LORDENIA
                 {
                     string size_str = GRID_RWC_FLIST_BACKUP.Rows[i].Cells[name_idx].Value.ToString();
                     string date_str = GRID_RWC_FLIST_BACKUP.Rows[i].Cells[date_idx].Value.ToString();
-                    // Grid names are cut to the target's length before comparing, so a grid entry
-                    // that merely starts with target_name also matches. For example, target "a.ts"
-                    // matches "a.ts.bak", and the first such row wins.
-                    if (target_name.Length < size_str.Length)
-                        size_str = size_str.Substring(0, target_name.Length);
-
+                    // Only a grid entry of exactly target_name matches; "a.ts.bak" is not "a.ts".
                     dbg_msg(size_str + "\n");
                     
                     if (target_name == size_str)
@@ -725,9 +719,8 @@ namespace LORDENIA
                 }
 
             }
-            // When the headline is empty or hidden, bufs is still "" here, so a line holding only
-            // the headline hex is sent.
-            if (BT_CONNECT_1.Text.Contains("CONNECTED")){
+            // When the headline is empty or hidden, bufs is still "" here and no headline is sent.
+            if (BT_CONNECT_1.Text.Contains("CONNECTED") && bufs.Length > 0){
                 //DAB/DRM/RDS have same string
                 query_remote_cmd(rmt.rwcSock1, bufs + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
             }

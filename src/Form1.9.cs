@@ -326,7 +326,7 @@ namespace LORDENIA
                     int ret = show_screen(PB_CAPT);
                     BT_SCR_CAPT.BackColor = Color.SkyBlue;
 
-                    // Saving happens only when show_screen returns 0.
+                    // Saving happens only when show_screen returns 0; the monitor restarts either way.
                     if (ret is 0)
                     {
                         try
@@ -363,8 +363,7 @@ namespace LORDENIA
                                 // as a bitmap.
                                 using (MemoryStream ms = new MemoryStream(img_data))
                                 {
-                                    System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
-
+                                    using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms))
                                     using (FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create))
                                         bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
                                 }
@@ -375,7 +374,7 @@ namespace LORDENIA
                                 TB_SCR_BMP_FNAME.Text = "";
                             }
                         }
-                        catch (Exception) { }
+                        catch (Exception) { RTB_SCREEN.Text = "Screen Capture : Failed"; }
                         // The file list is refreshed so that a newly saved capture appears in it.
                         update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text);
                         try
@@ -384,6 +383,8 @@ namespace LORDENIA
                         }
                         catch (Exception) { }
                     }
+                    else
+                        timer_mon.Start();
                 }
             }
             BT_SCR_CAPT.BackColor = Color.White;
@@ -464,10 +465,11 @@ namespace LORDENIA
                 {
                     try
                     {
-                        // The stream is closed right after the image is created from it.
-                        Stream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                        PB_CAPT.Image = System.Drawing.Image.FromStream(fs);
-                        fs.Close();                        
+                        // The image is copied out of the file, so the stream is closed whether or
+                        // not the file decodes, and the shown image does not rest on it.
+                        using (Stream fs = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read))
+                        using (System.Drawing.Image img = System.Drawing.Image.FromStream(fs))
+                            PB_CAPT.Image = new System.Drawing.Bitmap(img);
                     }
                     catch (Exception ex)
                     {

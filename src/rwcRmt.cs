@@ -31,7 +31,8 @@ namespace LORDENIA
         byte[] cmd_rx_buff = new byte[NW_DAT_BUF_SIZE];
 
         byte[] tx_data = new byte[NW_DAT_BUF_SIZE];
-        byte[] rd_data = new byte[NW_DAT_BUF_SIZE];
+        // Also holds a whole 6144-byte ETI frame while file_streaming sends it in pieces.
+        byte[] rd_data = new byte[0x1800];
 
         /// <summary>
         /// Binary packets share a little-endian header: command in bytes 0-1, total packet length
@@ -397,7 +398,7 @@ namespace LORDENIA
                 return -1;
             }
 
-            string[] fext = Regex.Split(full_fname, ".");
+            string[] fext = Regex.Split(full_fname, "\\.");
             if (fext.Length == 0)
             {
                 return (-1);
@@ -476,8 +477,10 @@ namespace LORDENIA
                                         rd_data[1] = rd_data[2];
                                         rd_data[2] = rd_data[3];
 
+                                        // Each pass reads the next byte of the file.
                                         mp2_file.Seek(gfs, SeekOrigin.Begin);
                                         mp2_file.Read(rd_data, 3, 1);
+                                        gfs++;
 
                                         header = (UInt32)((((0xFFu) & rd_data[1]) << 16 | ((0xFFu) & rd_data[2]) << 8 | (0xFFu) & rd_data[3]) & 0xFFFFFFu);
                                         if (header == MPEG_HEADER || header == MPEG_HEADER2)
@@ -498,12 +501,14 @@ namespace LORDENIA
                                             break;
                                         }
                                     }
+                                    // The rest of the frame follows its 4 sync bytes, and the
+                                    // next frame follows it.
                                     mp2_file.Seek(gfs, SeekOrigin.Begin);
                                     mp2_file.Read(rd_data, 4, (HEADER_SIZE - 4));
                                     remain = 0;
                                     frame_cnt++;
 
-                                    gfs = (long)( (gRtxStartPosition * flen / 100.0));
+                                    gfs = gfs + (HEADER_SIZE - 4);
 
                                 }
                                 else
@@ -514,7 +519,7 @@ namespace LORDENIA
                                         if (flen > gfs)
                                         {
                                             mp2_file.Seek(gfs, SeekOrigin.Begin);
-                                            mp2_file.Read(rd_data, 1, (int)(flen - gfs));
+                                            mp2_file.Read(rd_data, 0, (int)(flen - gfs));
                                             gfs = (System.Int64)flen;
                                         }
                                         
@@ -892,7 +897,8 @@ namespace LORDENIA
 					retry = 0x0A;
 
 					// The same packet is resent until the device answers with a first byte of 0
-					// (ACK). That is at most 10 tries of 2 s timeout plus 0.5 s each.
+					// (ACK) or a single NAK byte, which ends the upload below. That is at most 10
+					// tries of 2 s timeout plus 0.5 s each.
 					do
 					{
                         System.Buffer.SetByte(cmd_rx_buff , 0, 0x00);
@@ -932,7 +938,7 @@ namespace LORDENIA
                             ch1 = 0;
                         }
 								
-						if(ch1 !=0 && cmd_rx_buff[0] == RSP_ACK)
+						if((ch1 !=0 && cmd_rx_buff[0] == RSP_ACK) || (ch1 == 1 && cmd_rx_buff[0] == RSP_NAK))
 						{
 							break;
 						}

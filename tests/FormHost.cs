@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,7 +20,10 @@ namespace mutil_rwc2010.Tests
     {
         public readonly string Dir;
         public Form1 Form;
+        readonly List<string> messages = new List<string>();
         readonly string oldDir = Environment.CurrentDirectory;
+        readonly Thread boxCloser;
+        volatile bool disposed;
 
         public FormHost(bool writeIni = true)
         {
@@ -28,6 +32,34 @@ namespace mutil_rwc2010.Tests
             Environment.CurrentDirectory = Dir;
             if (writeIni)
                 File.WriteAllText("RWC_UTIL.ini", "[ENV]\nIP1=127.0.0.1\nIP2=127.0.0.2\nIP3=127.0.0.3\nIP4=127.0.0.4\nIPINF1=127.0.0.5\nIPINF2=127.0.0.6\n");
+            boxCloser = new Thread(CloseMessageBoxes) { IsBackground = true };
+            boxCloser.Start();
+        }
+
+        /// <summary>A message box waits for a click that no test gives: Mono's are forms of their own.</summary>
+        void CloseMessageBoxes()
+        {
+            var text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            var closed = new HashSet<Form>();
+            while (!disposed)
+            {
+                Thread.Sleep(50);
+                Form[] open;
+                try { open = Application.OpenForms.Cast<Form>().ToArray(); }
+                catch (InvalidOperationException) { continue; }
+                foreach (var f in open)
+                    if (f.GetType().DeclaringType == typeof(MessageBox) && f.IsHandleCreated && closed.Add(f))
+                    {
+                        lock (messages) messages.Add((string)text.GetValue(f));
+                        f.BeginInvoke((MethodInvoker)f.Close);
+                    }
+            }
+        }
+
+        /// <summary>The text of each message box the program showed; each is closed at once.</summary>
+        public string[] MessagesShown()
+        {
+            lock (messages) return messages.ToArray();
         }
 
         public Form1 Open()
@@ -101,6 +133,8 @@ namespace mutil_rwc2010.Tests
             GC.WaitForPendingFinalizers();
             Environment.CurrentDirectory = oldDir;
             try { Directory.Delete(Dir, true); } catch (Exception) { }
+            disposed = true;
+            boxCloser.Join();
         }
     }
 }

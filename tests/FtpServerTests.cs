@@ -76,6 +76,15 @@ namespace mutil_rwc2010.Tests
         }
 
         [Fact]
+        public void Update_with_no_server_says_so_and_frees_the_form()
+        {
+            h.Set("FTP_FILE_SVR_PATH", "ftp://127.0.0.1:1/home/RWC2010B/Contents/ALL_FACTORY_CONTENTS/");
+            Assert.Empty(Update().Items);
+            Assert.Equal(new[] { "Cannot access to the server" }, h.MessagesShown());
+            Assert.True(h.Get<TabControl>("TAB_MAIN").Enabled);
+        }
+
+        [Fact]
         public void Go_downloads_the_chosen_files_into_the_pc_list()
         {
             Update();

@@ -70,6 +70,16 @@ namespace mutil_rwc2010.Tests
             Assert.True(Idle());
         }
 
+        /// <summary>Runs unit 1's script on the SCRIPTER tab, then goes back to the FILE tab.</summary>
+        void RunScript1(string script)
+        {
+            Click("BT_SCRIPT");
+            h.Get<RichTextBox>("RTB_CTRL_PANEL_1").Text = script;
+            Click("BT_RUN_SCRIPT_1");
+            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_1").IsAlive));
+            Click("BT_FILE");
+        }
+
         [Fact]
         public void Connect_shows_the_model_and_lists_the_testers_files()
         {
@@ -141,36 +151,56 @@ namespace mutil_rwc2010.Tests
         public void Go_skips_a_file_the_tester_holds_unless_overwrite_is_chosen()
         {
             var t = Start("127.0.0.1");
+            // A file whose name only begins with "a.wav", of another size, is listed first.
+            t.Files.Add(new KeyValuePair<string, byte[]>("a.wav.old", new byte[5000]));
             t.Files.Add(new KeyValuePair<string, byte[]>("a.wav", new byte[800]));
             var wav = Enumerable.Repeat((byte)7, 800).ToArray();
             PcFile("a.wav", wav);
             h.Open();
             Connect();
             Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("flist_thr").IsAlive));
-            Assert.Single(Items("LST_RWC_FLIST"));
+            Assert.Equal(2, Items("LST_RWC_FLIST").Length);
 
             h.Get<RadioButton>("CK_FTP_DOWN_WITH_DIFF_SIZE").Checked = true;
             Upload("a.wav");
-            Assert.Equal(0, t.Files.Single().Value[0]);
+            Assert.Equal(new[] { "a.wav.old", "a.wav" }, t.FileNames());
+            Assert.Equal(0, t.Files[1].Value[0]);
 
             h.Get<RadioButton>("CK_OW_FILES").Checked = true;
             Upload("a.wav");
-            Assert.Contains("CONF:SETUP:FILE:DELETE 1 0", t.CommandsSent());
-            Assert.Equal(wav, t.Files.Single().Value);
+            Assert.Contains("CONF:SETUP:FILE:DELETE 1 1", t.CommandsSent());
+            Assert.Equal(new[] { "a.wav.old", "a.wav" }, t.FileNames());
+            Assert.Equal(wav, t.Files[1].Value);
+        }
+
+        [Fact]
+        public void An_upload_the_tester_refuses_is_reported()
+        {
+            var t = Start("127.0.0.1");
+            t.Capacity = 1000;
+            PcFile("a.wav", new byte[1500]);
+            h.Open();
+            Connect();
+            Upload("a.wav");
+            Assert.Contains("Some problem happended", h.MessagesShown());
+            Assert.Empty(t.FileNames());
         }
 
         [Fact]
         public void Start_streams_the_chosen_file_and_stop_ends_it()
         {
             var t = Start("127.0.0.1");
-            PcFile("s.wav", new byte[10000000]);
+            var data = new byte[10000000];
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(i % 251);
+            PcFile("s.wav", data);
             h.Open();
             Connect();
-            Click("BT_SCRIPT");
-            h.Get<RichTextBox>("RTB_CTRL_PANEL_1").Text = "CONF:DAB:COMPONENT:CONTENTS_TYPE 0 EXTERNAL";
-            Click("BT_RUN_SCRIPT_1");
-            Assert.True(FormHost.WaitFor(() => !h.Get<Thread>("script_run_thr_1").IsAlive));
-            Click("BT_FILE");
+            RunScript1("CONF:DAB:COMPONENT:CONTENTS_TYPE 0 EXTERNAL");
+
+            h.Get<ListBox>("LST_XFER_FILES").ClearSelected();
+            Click("BT_SHOW_STREAMING_PN");
+            Assert.Equal(new[] { "Please select a file for streaming" }, h.MessagesShown());
+            Assert.True(h.Get<TabControl>("TAB_MAIN").Enabled);
 
             SelectPc("s.wav");
             Click("BT_SHOW_STREAMING_PN");
@@ -192,6 +222,59 @@ namespace mutil_rwc2010.Tests
                 Assert.Equal("START", h.Get<Button>("BT_START_STREAM").Text);
                 Assert.Equal("DAB", h.Call("query_remote_cmd", rmt.rwcSock1, "READ:SETUP:TESTER_MODE?"));
             }
+
+            // From a typed start of 50 %, and a second click before the stream runs stops it,
+            // starting no second stream.
+            h.Get<NumericUpDown>("NUM_RTX_START_VALUE").Value = 50;
+            Click("BT_START_STREAM");
+            var stream = h.Get<Thread>("file_down_thr");
+            Click("BT_START_STREAM");
+            Assert.Same(stream, h.Get<Thread>("file_down_thr"));
+            long from = t.StreamedBytes;
+            Assert.True(FormHost.WaitFor(() => t.StreamedBytes > from + 10000 && h.Get<Button>("BT_START_STREAM").Text == "STOP"));
+            var first = t.StreamStart()[0];
+            Assert.Equal(data.Skip(5000000).Take(first.Length), first);
+            Click("BT_START_STREAM");
+            Assert.True(Idle());
+        }
+
+        [Fact]
+        public void Fm_mode_streams_from_any_external_slot_and_eti_files_frame_by_frame()
+        {
+            var t = Start("127.0.0.1");
+            PcFile("s.wav", new byte[100000]);
+            // Three 6144-byte ETI frames, each holding 4 * (0x100 + 4) = 1040 bytes, with
+            // alternating sync words.
+            var eti = new byte[3 * 6144];
+            for (int f = 0; f < 3; f++)
+            {
+                for (int k = 8; k < 6144; k++) eti[f * 6144 + k] = (byte)(f * 50 + k);
+                new byte[] { 0xFF, (byte)(f % 2 == 0 ? 0x07 : 0xF8), (byte)(f % 2 == 0 ? 0x3A : 0xC5), (byte)(f % 2 == 0 ? 0xB6 : 0x49), 0, 0, 0x01, 0x00 }.CopyTo(eti, f * 6144);
+            }
+            PcFile("s.eti", eti);
+            h.Open();
+            Connect();
+            RunScript1("CONF:SETUP:TESTER_MODE FM\nCONF:ANALOG:FM:CONTENTS_TYPE 2 EXTERNAL\nCONF:ETI:CONFIG:CONTENTS_TYPE EXTERNAL");
+
+            SelectPc("s.wav");
+            Click("BT_SHOW_STREAMING_PN");
+            Click("BT_START_STREAM");
+            Assert.Empty(h.MessagesShown());
+            Assert.True(FormHost.WaitFor(() => t.StreamedBytes > 0));
+            Click("BT_START_STREAM");
+            Assert.True(Idle());
+            Click("BT_FWDN_ABORT");
+
+            t.Mode = "ETI";
+            SelectPc("s.eti");
+            Click("BT_SHOW_STREAMING_PN");
+            Click("BT_START_STREAM");
+            byte[][] sent = null;
+            Assert.True(FormHost.WaitFor(() => (sent = t.StreamStart()).Length >= 3 && sent[0].Length == 1040));
+            for (int f = 0; f < 3; f++)
+                Assert.Equal(eti.Skip(f * 6144).Take(1040), sent[f]);
+            Click("BT_START_STREAM");
+            Assert.True(Idle());
         }
 
         [Fact]
@@ -211,6 +294,37 @@ namespace mutil_rwc2010.Tests
             Assert.Single(saved);
             Assert.Equal(new Size(480, 272), new Bitmap(saved[0]).Size);
             Assert.Single(Items("LST_CAPT_BMP"));
+        }
+
+        [Fact]
+        public void A_capture_that_is_no_picture_leaves_the_monitor_running()
+        {
+            // A tester whose screen reply is not a picture.
+            using (var junk = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 5001)))
+            {
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var from = new IPEndPoint(IPAddress.Any, 0);
+                            var p = junk.Receive(ref from);
+                            var r = p[0] == 0x87 && p[1] == 0x84 ? new byte[301] : Encoding.ASCII.GetBytes("STAND-IN,RWC2100F\n");
+                            r[0] = p[0] == 0x87 ? (byte)1 : r[0];
+                            junk.Send(r, r.Length, from);
+                        }
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true }.Start();
+                h.Open();
+                h.Get<TextBox>("TB_EQP_IP_1").Text = "127.0.0.3";
+                Connect();
+                Click("BT_DATA_EDIT");
+                h.Get<CheckBox>("CK_NOT_ASK_PIC_NAME").Checked = true;
+                Click("BT_SCR_CAPT");
+                Assert.True(h.Get<System.Windows.Forms.Timer>("timer_mon").Enabled);
+            }
         }
 
         [Fact]

@@ -1,7 +1,8 @@
 // Stand-in for the RWC2010B / RWC2100F broadcast signal tester, which these machines lack. Each
 // address it is given is a tester of its own: it listens on UDP port 5001 there and answers the
-// program's text commands, keeps a file store that uploads fill, counts streamed bytes and sends
-// its screen, drawn from its state, as a 480x272 BMP.
+// program's text commands, keeps a file store that uploads fill up to its capacity, counts streamed
+// bytes, keeps the latest stream's first packets and sends its screen, drawn from its state, as a
+// 480x272 BMP.
 //
 //     mono RwcTester.exe [--port 5001] 127.0.0.1 127.0.0.2=RWC2100F ...
 using System;
@@ -32,6 +33,11 @@ namespace RwcTester
         public readonly List<KeyValuePair<string, byte[]>> Files = new List<KeyValuePair<string, byte[]>>();
         public long StreamedBytes;
         public string Mode = "DAB";
+        /// <summary>Bytes the file store holds; a data packet that would pass it is refused.</summary>
+        public long Capacity = long.MaxValue;
+
+        /// <summary>The payloads of the latest stream's first data packets.</summary>
+        readonly List<byte[]> streamStart = new List<byte[]>();
 
         readonly Dictionary<string, string> values = new Dictionary<string, string>();
         readonly object state = new object();
@@ -72,6 +78,11 @@ namespace RwcTester
         public string[] CommandsSent()
         {
             lock (state) return Commands.ToArray();
+        }
+
+        public byte[][] StreamStart()
+        {
+            lock (state) return streamStart.ToArray();
         }
 
         void Run()
@@ -156,6 +167,7 @@ namespace RwcTester
                 case CMD_FILE_SEND:
                     int total = p[2] | p[3] << 8, chunk = total - 5;
                     if (upload == null || chunk < 0 || len < total) return new byte[] { 1 };
+                    if (Files.Sum(f => (long)f.Value.Length) + upload.Length + chunk > Capacity) return new byte[] { 1 };
                     byte sum = 0;
                     for (int k = 2; k < 4 + chunk; k++) sum ^= p[k];
                     if (sum != p[4 + chunk]) return new byte[] { 1 };
@@ -171,6 +183,9 @@ namespace RwcTester
                     return new byte[] { 0 };
                 case CMD_FILE_TRANSFER:
                     StreamedBytes += Math.Max(0, len - 5);
+                    // Byte 4's top bit marks a stream's first data block.
+                    if (len > 5 && (p[4] & 0x80) != 0) streamStart.Clear();
+                    if (len > 5 && streamStart.Count < 8) streamStart.Add(p.Skip(5).Take(len - 5).ToArray());
                     return new byte[] { 0, 0, STREAM_CHUNK >> 8, STREAM_CHUNK & 0xFF };
                 case CMD_CAPTURE_DATA:
                     screen = Screen();
