@@ -379,9 +379,9 @@ namespace LORDENIA
             catch (Exception)
             {
                 // This runs on the listing thread, which has no handler of its own: the failure is
-                // shown here and an empty list is bound.
+                // shown here, on the form's thread, and an empty list is bound.
                 hide_win(PN_WAIT_WINDOW);
-                MessageBox.Show("Cannot access to the server");
+                Invoke((MethodInvoker)delegate { MessageBox.Show("Cannot access to the server"); });
                 return new List<string>();
             }
 

@@ -542,11 +542,12 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// Deselecting works by clearing the select-all box and rebuilding the grid, which restores
-        /// every row's check state from that box.
+        /// Deselecting works by clearing the select-all boxes of both models and rebuilding the
+        /// grid, which restores every row's check state from its model's box.
         /// </summary>
         private void BT_CMD_DESEL_ALL_Click(object sender, EventArgs e)
         {
+            CK_SCR_DAB_SEL_ALL.Checked = false;
             CK_SCR_CM_SEL_ALL.Checked = false;
             load_cmd();
         }
