@@ -223,8 +223,8 @@ namespace mutil_rwc2010.Tests
                 Assert.Equal("DAB", h.Call("query_remote_cmd", rmt.rwcSock1, "READ:SETUP:TESTER_MODE?"));
             }
 
-            // From a typed start of 50 %, and a second click before the stream runs stops it,
-            // starting no second stream.
+            // From a typed start of 50 %; a second click before the stream's thread runs takes
+            // the stop branch and starts no second stream.
             h.Get<NumericUpDown>("NUM_RTX_START_VALUE").Value = 50;
             Click("BT_START_STREAM");
             var stream = h.Get<Thread>("file_down_thr");
@@ -310,8 +310,9 @@ namespace mutil_rwc2010.Tests
                         {
                             var from = new IPEndPoint(IPAddress.Any, 0);
                             var p = junk.Receive(ref from);
-                            var r = p[0] == 0x87 && p[1] == 0x84 ? new byte[301] : Encoding.ASCII.GetBytes("STAND-IN,RWC2100F\n");
-                            r[0] = p[0] == 0x87 ? (byte)1 : r[0];
+                            var r = Encoding.ASCII.GetBytes("STAND-IN,RWC2100F\n");
+                            // A capture request gets one last chunk (first byte 1) of 300 zero bytes.
+                            if (p[0] == 0x87 && p[1] == 0x84) { r = new byte[301]; r[0] = 1; }
                             junk.Send(r, r.Length, from);
                         }
                     }
