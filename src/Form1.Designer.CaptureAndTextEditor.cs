@@ -2,7 +2,7 @@ namespace LORDENIA
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeCaptureAndTextEditor()
         {
             this.BT_M5.UseVisualStyleBackColor = false;
             this.BT_M5.Size = new System.Drawing.Size(100, 30);

@@ -7,7 +7,7 @@ namespace LORDENIA
 {
     partial class Form1
     {
-        private void InitializeComponentPart8()
+        private void InitializeDebugPanel()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.PN_DL_OPTION.TabIndex = 0;

@@ -12,11 +12,10 @@ namespace LORDENIA
 {
     public partial class Form1 : Form
     {
-        #region InitializeComponentPart5
         /// <summary>
         /// Flag 131072 means two decimals: 7.9 unwanted defaults are 998.93 and 999.07 kHz.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeDrmMrr()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.RTB_DISP_MSG.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
@@ -1191,6 +1190,5 @@ namespace LORDENIA
             // 
             this.GR_MRR_7_5_PARAM.Controls.Add(this.label55);
         }
-        #endregion
     }
 }

@@ -2,7 +2,7 @@ namespace LORDENIA
 {
     partial class Form1
     {
-        private void InitializeComponentPart6()
+        private void InitializeDrmMrrSetup()
         {
             this.GR_MRR_7_5_PARAM.ForeColor = System.Drawing.Color.Gold;
             this.GR_MRR_7_5_PARAM.Controls.Add(this.label56);

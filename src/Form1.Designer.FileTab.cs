@@ -2,7 +2,7 @@ namespace LORDENIA
 {
     public partial class Form1
     {
-        private void InitializeComponentPart3()
+        private void InitializeFileTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1)); 
             // 

@@ -1,6 +1,6 @@
 namespace LORDENIA {
     partial class Form1 {
-        private void InitializeComponentPart7()
+        private void InitializeMenuAndPopups()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 

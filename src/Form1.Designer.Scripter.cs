@@ -2,7 +2,7 @@ namespace LORDENIA
 {
     partial class Form1
     {
-        private void InitializeComponentPart2()
+        private void InitializeScripter()
         {
             this.BT_ADD_ACT_1.Font = new System.Drawing.Font("Calibri", 7F);
             this.BT_ADD_ACT_1.Location = new System.Drawing.Point(3, 36);

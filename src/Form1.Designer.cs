@@ -859,13 +859,13 @@ namespace LORDENIA
             this.BT_ADD_ACT_1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.BT_ADD_ACT_1.ForeColor = System.Drawing.Color.Black;
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
+            InitializeScripter();
+            InitializeFileTab();
+            InitializeCaptureAndTextEditor();
+            InitializeDrmMrr();
+            InitializeDrmMrrSetup();
+            InitializeMenuAndPopups();
+            InitializeDebugPanel();
         }
     }
 }
