@@ -467,7 +467,7 @@ namespace LORDENIA
         {
             con_rwc(BT_CONNECT_4);
         }
-        private void RTB_DEBUG_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void RTB_DEBUG_1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             RTB_DEBUG_1.Clear();
         }
@@ -662,7 +662,7 @@ namespace LORDENIA
         /// Appends the selected command to the matching slot's script panel; each button maps to
         /// one panel.
         /// </summary>
-        private void BT_ADD_ACT_Click(object sender, EventArgs e)
+        private void BT_ADD_ACT_1_Click(object sender, EventArgs e)
         {
             add_cmd_to_ctrl_pn(RTB_CTRL_PANEL_1);
         }
@@ -686,7 +686,7 @@ namespace LORDENIA
         /// Runs on its own worker thread. After the script ends, it restores the run button to
         /// "RUN" and clears the running flag.
         /// </summary>
-        void scrip_thrd_1()
+        void script_thrd_1()
         {
             run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, ref gRunning_Script_1_Flag);
             Invoke((MethodInvoker)delegate {
@@ -695,7 +695,7 @@ namespace LORDENIA
             });
             gRunning_Script_1_Flag = false;
         }
-        void scrip_thrd_2()
+        void script_thrd_2()
         {
             run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, ref gRunning_Script_2_Flag);
             Invoke((MethodInvoker)delegate {
@@ -704,7 +704,7 @@ namespace LORDENIA
             });
             gRunning_Script_2_Flag = false;
         }
-        void scrip_thrd_3()
+        void script_thrd_3()
         {
             run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, ref gRunning_Script_3_Flag);
             Invoke((MethodInvoker)delegate {
@@ -713,7 +713,7 @@ namespace LORDENIA
             });
             gRunning_Script_3_Flag = false;
         }
-        void scrip_thrd_4()
+        void script_thrd_4()
         {
             run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, ref gRunning_Script_4_Flag);
             Invoke((MethodInvoker)delegate {
@@ -817,7 +817,7 @@ namespace LORDENIA
                 gRunning_Script_1_Flag = true;
                 BT_RUN_SCRIPT_1.BackColor = Color.Yellow;
                 // A fresh thread is created for each run; the previous thread object is replaced.
-                script_run_thr_1 = new Thread(scrip_thrd_1);
+                script_run_thr_1 = new Thread(script_thrd_1);
                 script_run_thr_1.Start();
             }
             else
@@ -841,7 +841,7 @@ namespace LORDENIA
                 BT_RUN_SCRIPT_2.Text = "STOP";
                 gRunning_Script_2_Flag = true;
                 BT_RUN_SCRIPT_2.BackColor = Color.Yellow;
-                script_run_thr_2 = new Thread(scrip_thrd_2);
+                script_run_thr_2 = new Thread(script_thrd_2);
                 script_run_thr_2.Start();
             }
             else
@@ -864,7 +864,7 @@ namespace LORDENIA
                 BT_RUN_SCRIPT_3.Text = "STOP";
                 gRunning_Script_3_Flag = true;
                 BT_RUN_SCRIPT_3.BackColor = Color.Yellow;
-                script_run_thr_3 = new Thread(scrip_thrd_3);
+                script_run_thr_3 = new Thread(script_thrd_3);
                 script_run_thr_3.Start();
             }
             else
@@ -887,7 +887,7 @@ namespace LORDENIA
                 BT_RUN_SCRIPT_4.Text = "STOP";
                 gRunning_Script_4_Flag = true;
                 BT_RUN_SCRIPT_4.BackColor = Color.Yellow;
-                script_run_thr_4 = new Thread(scrip_thrd_4);
+                script_run_thr_4 = new Thread(script_thrd_4);
                 script_run_thr_4.Start();
             }
             else

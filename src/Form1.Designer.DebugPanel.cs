@@ -11,8 +11,8 @@ namespace LORDENIA
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.PN_DL_OPTION.TabIndex = 0;
-            this.PN_DL_OPTION.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel17_MouseDown);
-            this.PN_DL_OPTION.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panel17_MouseMove);
+            this.PN_DL_OPTION.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PN_DL_OPTION_MouseDown);
+            this.PN_DL_OPTION.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PN_DL_OPTION_MouseMove);
 
             this.label27.AutoSize = true;
             this.label27.Font = new System.Drawing.Font("Consolas", 12F, System.Drawing.FontStyle.Bold);
@@ -36,7 +36,7 @@ namespace LORDENIA
             this.RTB_DEBUG.Size = new System.Drawing.Size(367, 231);
             this.RTB_DEBUG.TabIndex = 107;
             this.RTB_DEBUG.Text = "";
-            this.RTB_DEBUG.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.RTB_DEBUG_MouseDoubleClick_1);
+            this.RTB_DEBUG.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.RTB_DEBUG_MouseDoubleClick);
             // 
             // PN_RBT_DEBUG
             // 

@@ -112,7 +112,7 @@ namespace LORDENIA
             this.GR_MRR_7_9.TabIndex = 0;
             this.GR_MRR_7_9.TabStop = false;
             this.GR_MRR_7_9.Text = "  7.9 Co-channel rejection";
-            this.GR_MRR_7_9.MouseHover += new System.EventHandler(this.GR_MRR_7_9_PARAM_1_MouseHover);
+            this.GR_MRR_7_9.MouseHover += new System.EventHandler(this.GR_MRR_7_9_MouseHover);
             // 
             // BT_DRM_MRR_SAVE_PARAMS_7_9
             // 
@@ -147,7 +147,7 @@ namespace LORDENIA
             this.GR_MRR_7_9_PARAM_2.TabIndex = 9;
             this.GR_MRR_7_9_PARAM_2.TabStop = false;
             this.GR_MRR_7_9_PARAM_2.Text = "UnWanted(DRM)";
-            this.GR_MRR_7_9_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_9_PARAM_1_MouseHover);
+            this.GR_MRR_7_9_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_9_MouseHover);
             // 
             // NUM_MRR_7_9_UNWANT_FREQ_1
             // 
@@ -264,7 +264,7 @@ namespace LORDENIA
             this.GR_MRR_7_9_PARAM_1.TabIndex = 8;
             this.GR_MRR_7_9_PARAM_1.TabStop = false;
             this.GR_MRR_7_9_PARAM_1.Text = "Wanted(DRM)";
-            this.GR_MRR_7_9_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_9_PARAM_1_MouseHover);
+            this.GR_MRR_7_9_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_9_MouseHover);
             // 
             // NUM_MRR_7_9_WANT_FREQ
             // 
@@ -470,7 +470,7 @@ namespace LORDENIA
             this.GR_MRR_7_6.TabIndex = 0;
             this.GR_MRR_7_6.TabStop = false;
             this.GR_MRR_7_6.Text = "  7.6 Adjacent channel selectivity";
-            this.GR_MRR_7_6.MouseHover += new System.EventHandler(this.GR_MRR_7_6_PARAM_2_MouseHover);
+            this.GR_MRR_7_6.MouseHover += new System.EventHandler(this.GR_MRR_7_6_MouseHover);
             // 
             // BT_DRM_MRR_SAVE_PARAMS_7_6
             // 
@@ -502,7 +502,7 @@ namespace LORDENIA
             this.GR_MRR_7_6_PARAM_2.TabIndex = 9;
             this.GR_MRR_7_6_PARAM_2.TabStop = false;
             this.GR_MRR_7_6_PARAM_2.Text = "UnWanted(DRM)";
-            this.GR_MRR_7_6_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_6_PARAM_2_MouseHover);
+            this.GR_MRR_7_6_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_6_MouseHover);
             // 
             // CB_MRR_7_6_UNWANT_FSPACE
             // 
@@ -563,7 +563,7 @@ namespace LORDENIA
             this.GR_MRR_7_6_PARAM_1.TabIndex = 8;
             this.GR_MRR_7_6_PARAM_1.TabStop = false;
             this.GR_MRR_7_6_PARAM_1.Text = "Wanted(DRM)";
-            this.GR_MRR_7_6_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_6_PARAM_2_MouseHover);
+            this.GR_MRR_7_6_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_6_MouseHover);
             // 
             // label75
             // 
@@ -791,7 +791,7 @@ namespace LORDENIA
             this.GR_MRR_7_8.TabIndex = 0;
             this.GR_MRR_7_8.TabStop = false;
             this.GR_MRR_7_8.Text = "  7.8 Blocking";
-            this.GR_MRR_7_8.MouseHover += new System.EventHandler(this.GR_MRR_7_8_PARAM_1_MouseHover);
+            this.GR_MRR_7_8.MouseHover += new System.EventHandler(this.GR_MRR_7_8_MouseHover);
             // 
             // BT_DRM_MRR_SAVE_PARAMS_7_8
             // 
@@ -826,7 +826,7 @@ namespace LORDENIA
             this.GR_MRR_7_8_PARAM_2.TabIndex = 9;
             this.GR_MRR_7_8_PARAM_2.TabStop = false;
             this.GR_MRR_7_8_PARAM_2.Text = "UnWanted(AM)";
-            this.GR_MRR_7_8_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_8_PARAM_1_MouseHover);
+            this.GR_MRR_7_8_PARAM_2.MouseHover += new System.EventHandler(this.GR_MRR_7_8_MouseHover);
             // 
             // NUM_MRR_7_8_UNWANT_FREQ_1
             // 
@@ -973,7 +973,7 @@ namespace LORDENIA
             this.GR_MRR_7_8_PARAM_1.TabIndex = 8;
             this.GR_MRR_7_8_PARAM_1.TabStop = false;
             this.GR_MRR_7_8_PARAM_1.Text = "Wanted(DRM)";
-            this.GR_MRR_7_8_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_8_PARAM_1_MouseHover);
+            this.GR_MRR_7_8_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_8_MouseHover);
             // 
             // NUM_MRR_7_8_WANT_POW
             // 

@@ -121,7 +121,7 @@ namespace LORDENIA
             this.GR_MRR_7_7.Name = "GR_MRR_7_7";
             this.GR_MRR_7_7.Size = new System.Drawing.Size(496, 91);
             this.GR_MRR_7_7.Text = "  7.7 Far-off selectivity";
-            this.GR_MRR_7_7.MouseHover += new System.EventHandler(this.GR_MRR_7_7_PARAM_1_MouseHover);
+            this.GR_MRR_7_7.MouseHover += new System.EventHandler(this.GR_MRR_7_7_MouseHover);
             // 
             // BT_DRM_MRR_SAVE_PARAMS_7_7
             // 
@@ -198,7 +198,7 @@ namespace LORDENIA
             this.GR_MRR_7_7_PARAM_1.Name = "GR_MRR_7_7_PARAM_1";
             this.GR_MRR_7_7_PARAM_1.Size = new System.Drawing.Size(220, 64);
             this.GR_MRR_7_7_PARAM_1.Text = "Wanted(DRM)";
-            this.GR_MRR_7_7_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_7_PARAM_1_MouseHover);
+            this.GR_MRR_7_7_PARAM_1.MouseHover += new System.EventHandler(this.GR_MRR_7_7_MouseHover);
             // 
             // NUM_MRR_7_7_WANT_POW
             // 

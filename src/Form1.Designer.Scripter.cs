@@ -9,7 +9,7 @@ namespace LORDENIA
             this.BT_ADD_ACT_1.Name = "BT_ADD_ACT_1";
             this.BT_ADD_ACT_1.Size = new System.Drawing.Size(28, 22);
             this.BT_ADD_ACT_1.Text = "ADD";
-            this.BT_ADD_ACT_1.Click += new System.EventHandler(this.BT_ADD_ACT_Click);
+            this.BT_ADD_ACT_1.Click += new System.EventHandler(this.BT_ADD_ACT_1_Click);
             // 
             // CB_MODEL
             // 
@@ -631,7 +631,7 @@ namespace LORDENIA
             this.RTB_DEBUG_1.Location = new System.Drawing.Point(0, 511);
             this.RTB_DEBUG_1.Name = "RTB_DEBUG_1";
             this.RTB_DEBUG_1.Size = new System.Drawing.Size(226, 120);
-            this.RTB_DEBUG_1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.RTB_DEBUG_MouseDoubleClick);
+            this.RTB_DEBUG_1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.RTB_DEBUG_1_MouseDoubleClick);
             this.RTB_CTRL_PANEL_1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             // 
             // LB_EQP_2

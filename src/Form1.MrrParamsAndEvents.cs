@@ -117,22 +117,22 @@ namespace LORDENIA
             load_test_image(IMAGE_7_5);
         }
 
-        private void GR_MRR_7_6_PARAM_2_MouseHover(object sender, EventArgs e)
+        private void GR_MRR_7_6_MouseHover(object sender, EventArgs e)
         {
             load_test_image(IMAGE_7_6);
         }
 
-        private void GR_MRR_7_7_PARAM_1_MouseHover(object sender, EventArgs e)
+        private void GR_MRR_7_7_MouseHover(object sender, EventArgs e)
         {
             load_test_image(IMAGE_7_7);
         }
 
-        private void GR_MRR_7_8_PARAM_1_MouseHover(object sender, EventArgs e)
+        private void GR_MRR_7_8_MouseHover(object sender, EventArgs e)
         {
             load_test_image(IMAGE_7_8);
         }
 
-        private void GR_MRR_7_9_PARAM_1_MouseHover(object sender, EventArgs e)
+        private void GR_MRR_7_9_MouseHover(object sender, EventArgs e)
         {
             load_test_image(IMAGE_7_9);
         }
@@ -559,7 +559,7 @@ namespace LORDENIA
             RTB_SPY.Clear();
         }
 
-        private void RTB_DEBUG_MouseDoubleClick_1(object sender, MouseEventArgs e)
+        private void RTB_DEBUG_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             RTB_DEBUG.Clear();
         }
@@ -612,11 +612,11 @@ namespace LORDENIA
 
         }
 
-        private void panel17_MouseDown(object sender, MouseEventArgs e)
+        private void PN_DL_OPTION_MouseDown(object sender, MouseEventArgs e)
         {
         }
 
-        private void panel17_MouseMove(object sender, MouseEventArgs e)
+        private void PN_DL_OPTION_MouseMove(object sender, MouseEventArgs e)
         {
         }
 

@@ -670,7 +670,7 @@ namespace LORDENIA
             try
             {
                 // Only errors raised while starting the transfer are caught here; failures during
-                // the transfer are reported to _DownloadFileCompleted.
+                // the transfer are reported to WebClient_DownloadFileCompleted.
                 _WebClient.DownloadFileAsync(new Uri(_URL), SaveAs);
             }
             catch
@@ -718,7 +718,7 @@ namespace LORDENIA
 
         }
 
-        public void _DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+        public void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             update_pc_cnts_list(LST_XFER_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
             gftp_done_flag = 1;
@@ -930,7 +930,7 @@ namespace LORDENIA
                         }
 
                         // DownloadFileAsync returns at once, so this loop holds the worker thread
-                        // until _DownloadFileCompleted or a stop request sets gftp_done_flag;
+                        // until WebClient_DownloadFileCompleted or a stop request sets gftp_done_flag;
                         // without it every selected file would start downloading at the same
                         // moment on the single WebClient.
                         while (true)

@@ -1126,7 +1126,7 @@ namespace LORDENIA
             // Progress and completion handlers are attached before any download can start, so the
             // first transfer already reports progress.
             _WebClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(WebClient_DownloadProgressChanged);
-            _WebClient.DownloadFileCompleted += new AsyncCompletedEventHandler(_DownloadFileCompleted);
+            _WebClient.DownloadFileCompleted += new AsyncCompletedEventHandler(WebClient_DownloadFileCompleted);
             // Downloads send the current Windows logon credentials to the server.
             _WebClient.UseDefaultCredentials = true;
 
