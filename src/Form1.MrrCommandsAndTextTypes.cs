@@ -25,7 +25,7 @@ namespace LORDENIA
                 drm_default_setup(rmt.rwcSock1);
                 // The frequency controls hold kHz and the generator is sent MHz, so a control
                 // value of 1000 goes out as 1.
-                query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_4_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_4_WANT_FREQ.Value / 1000m).ToString()));  //M
                 query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_4_WANT_POW.Value.ToString());  //dBuV
                 query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_4_WANT_BW.Text + "kHz");
             }
@@ -35,7 +35,7 @@ namespace LORDENIA
                 want_pow = (double)NUM_MRR_7_5_WANT_POW.Value;
                 want_bw = CB_MRR_7_5_WANT_BW.Text;
                 drm_default_setup(rmt.rwcSock1);
-                query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_5_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_5_WANT_FREQ.Value / 1000m).ToString()));  //M
                 query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_5_WANT_POW.Value.ToString());  //dBuV
                 query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_5_WANT_BW.Text + "kHz");
             }
@@ -59,20 +59,20 @@ namespace LORDENIA
                 // Each generator is set only when its own connect button reads "CONNECTED". The
                 // display values above are filled in either way.
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock1);
-                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / 1000m).ToString()));  //M
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_6_WANT_POW.Value.ToString());  //dBuV
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_6_WANT_BW.Text + "kHz");
 
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock_inf1);
                 // Both terms are converted to MHz before adding. Wanted 1000 kHz with spacing 10
                 // gives 1 + 0.01 = 1.01.
-                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / (decimal)1000.0 + decimal.Parse(CB_MRR_7_6_UNWANT_FSPACE.Text) / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / 1000m + decimal.Parse(CB_MRR_7_6_UNWANT_FSPACE.Text) / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_6_WANT_POW.Value + NUM_MRR_7_6_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_6_WANT_BW.Text + "kHz");
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock_inf2);
                 // The second interferer mirrors the first below the wanted carrier. Wanted 1000
                 // kHz with spacing 10 gives 1 - 0.01 = 0.99.
-                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / (decimal)1000.0 - decimal.Parse(CB_MRR_7_6_UNWANT_FSPACE.Text) / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_6_WANT_FREQ.Value / 1000m - decimal.Parse(CB_MRR_7_6_UNWANT_FSPACE.Text) / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_6_WANT_POW.Value + NUM_MRR_7_6_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_6_WANT_BW.Text + "kHz");
             }
@@ -89,11 +89,11 @@ namespace LORDENIA
                 unwant_bw = CB_MRR_7_7_WANT_BW.Text;
 
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock1);
-                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_7_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_7_WANT_FREQ.Value / 1000m).ToString()));  //M
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_7_WANT_POW.Value.ToString());  //dBuV
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_7_WANT_BW.Text + "kHz");
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock_inf1);
-                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_7_UNWANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_7_UNWANT_FREQ.Value / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_7_WANT_POW.Value + NUM_MRR_7_7_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_7_WANT_BW.Text + "kHz");
             }
@@ -111,16 +111,16 @@ namespace LORDENIA
                 unwant_bw_2 = CB_MRR_7_8_WANT_BW.Text;
 
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock1);
-                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_WANT_FREQ.Value / 1000m).ToString()));  //M
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_8_WANT_POW.Value.ToString());  //dBuV
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_8_WANT_BW.Text + "kHz");
                 // The interferers in this test use the AM default setup, and no DRM spectrum
                 // command is sent to them.
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) am_default_setup(rmt.rwcSock_inf1);
-                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_UNWANT_FREQ_1.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_UNWANT_FREQ_1.Value / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_8_WANT_POW.Value + NUM_MRR_7_8_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) am_default_setup(rmt.rwcSock_inf2);
-                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_UNWANT_FREQ_2.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_8_UNWANT_FREQ_2.Value / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_8_WANT_POW.Value + NUM_MRR_7_8_SPEC.Value).ToString());  //dBuV
             }
             else if (Test_idx == IMAGE_7_9)
@@ -136,15 +136,15 @@ namespace LORDENIA
                 unwant_pow_2 = (double)(NUM_MRR_7_9_WANT_POW.Value + NUM_MRR_7_9_SPEC.Value);
                 unwant_bw_2 = CB_MRR_7_9_WANT_BW.Text;
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock1);
-                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_WANT_FREQ.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_WANT_FREQ.Value / 1000m).ToString()));  //M
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:SETUP:POWER:DBUV " + NUM_MRR_7_9_WANT_POW.Value.ToString());  //dBuV
                 if (BT_CONNECT_1.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_9_WANT_BW.Text + "kHz");
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock_inf1);
-                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_UNWANT_FREQ_1.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_UNWANT_FREQ_1.Value / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_9_WANT_POW.Value + NUM_MRR_7_9_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf1, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_9_WANT_BW.Text + "kHz");
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) drm_default_setup(rmt.rwcSock_inf2);
-                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_UNWANT_FREQ_2.Value / (decimal)1000.0).ToString()));  //M
+                if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:FREQUENCY " + ((NUM_MRR_7_9_UNWANT_FREQ_2.Value / 1000m).ToString()));  //M
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:SETUP:POWER:DBUV " + (NUM_MRR_7_9_WANT_POW.Value + NUM_MRR_7_9_SPEC.Value).ToString());  //dBuV
                 if (BT_CON_INTERFERE2.Text.Equals("CONNECTED") == true) query_remote_cmd(rmt.rwcSock_inf2, "CONF:DRM:MULTIPLEX:SPECTRUM " + CB_MRR_7_9_WANT_BW.Text + "kHz");
             }

@@ -976,40 +976,40 @@ namespace LORDENIA
                 // boxes bound through DataSource to one shared list instance share a single
                 // currency position on the form's BindingContext. Picking a bandwidth in one box
                 // would then move all the others.
-                string[] tmp1 = new string[] { "4.5", "5", "9", "10", "18", "20" };
-                String[] tmp2 = new string[] { "4.5", "5", "9", "10", "18", "20" };
-                String[] tmp3 = new string[] { "4.5", "5", "9", "10", "18", "20" };
-                String[] tmp4 = new string[] { "4.5", "5", "9", "10", "18", "20" };
-                String[] tmp5 = new string[] { "4.5", "5", "9", "10", "18", "20" };
-                String[] tmp6 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                string[] want_bw_7_4 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                String[] want_bw_7_5 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                String[] want_bw_7_6 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                String[] want_bw_7_7 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                String[] want_bw_7_8 = new string[] { "4.5", "5", "9", "10", "18", "20" };
+                String[] want_bw_7_9 = new string[] { "4.5", "5", "9", "10", "18", "20" };
 
 
                 // Binding selects the first entry, so every bandwidth box starts at "4.5" until
                 // other code changes it.
-                CB_MRR_7_4_WANT_BW.DataSource = tmp1;
-                CB_MRR_7_5_WANT_BW.DataSource = tmp2;
-                CB_MRR_7_6_WANT_BW.DataSource = tmp3;
-                CB_MRR_7_7_WANT_BW.DataSource = tmp4;
-                CB_MRR_7_8_WANT_BW.DataSource = tmp5;
-                CB_MRR_7_9_WANT_BW.DataSource = tmp6;
+                CB_MRR_7_4_WANT_BW.DataSource = want_bw_7_4;
+                CB_MRR_7_5_WANT_BW.DataSource = want_bw_7_5;
+                CB_MRR_7_6_WANT_BW.DataSource = want_bw_7_6;
+                CB_MRR_7_7_WANT_BW.DataSource = want_bw_7_7;
+                CB_MRR_7_8_WANT_BW.DataSource = want_bw_7_8;
+                CB_MRR_7_9_WANT_BW.DataSource = want_bw_7_9;
 
                 CB_MRR_7_6_UNWANT_FSPACE.DropDownStyle = ComboBoxStyle.DropDownList;
                 CB_MRR_7_6_UNWANT_FSPACE.Items.Clear();
                 // Unwanted-signal spacing choices exist only for test 7.6.
-                String[] tmp7 = new string[] { "9", "10", "18", "20", "27", "30", "36", "40" };
-                CB_MRR_7_6_UNWANT_FSPACE.DataSource = tmp7;
+                String[] unwant_fspace_7_6 = new string[] { "9", "10", "18", "20", "27", "30", "36", "40" };
+                CB_MRR_7_6_UNWANT_FSPACE.DataSource = unwant_fspace_7_6;
 
                 // The list position of each entry is the test number within its group. For
                 // example, index 0 of the 7.6 list is test 1 of 16.
-                String[] tmp8 = new string[] { "7.4 Sensitivity test 1", "7.4 Sensitivity test 2", "7.4 Sensitivity test 3", "7.4 Sensitivity test 4"};
-                String[] tmp9 = new string[] { "7.5 Max Input Power test 1", "7.5 Max Input Power test 2", "7.5 Max Input Power test 3"};
-                String[] tmp10 = new string[] {"7.6 Adjacent Channel Selectivity test 1", "7.6 Adjacent Channel Selectivity test 2", "7.6 Adjacent Channel Selectivity test 3", "7.6 Adjacent Channel Selectivity test 4", "7.6 Adjacent Channel Selectivity test 5", "7.6 Adjacent Channel Selectivity test 6", "7.6 Adjacent Channel Selectivity test 7", "7.6 Adjacent Channel Selectivity test 8", "7.6 Adjacent Channel Selectivity test 9", "7.6 Adjacent Channel Selectivity test 10", "7.6 Adjacent Channel Selectivity test 11", "7.6 Adjacent Channel Selectivity test 12", "7.6 Adjacent Channel Selectivity test 13", "7.6 Adjacent Channel Selectivity test 14", "7.6 Adjacent Channel Selectivity test 15", "7.6 Adjacent Channel Selectivity test 16"};
-                String[] tmp11 = new string[] { "7.7 Far-off selectivity 1", "7.7 Far-off selectivity 2"};
+                String[] test_names_7_4 = new string[] { "7.4 Sensitivity test 1", "7.4 Sensitivity test 2", "7.4 Sensitivity test 3", "7.4 Sensitivity test 4"};
+                String[] test_names_7_5 = new string[] { "7.5 Max Input Power test 1", "7.5 Max Input Power test 2", "7.5 Max Input Power test 3"};
+                String[] test_names_7_6 = new string[] {"7.6 Adjacent Channel Selectivity test 1", "7.6 Adjacent Channel Selectivity test 2", "7.6 Adjacent Channel Selectivity test 3", "7.6 Adjacent Channel Selectivity test 4", "7.6 Adjacent Channel Selectivity test 5", "7.6 Adjacent Channel Selectivity test 6", "7.6 Adjacent Channel Selectivity test 7", "7.6 Adjacent Channel Selectivity test 8", "7.6 Adjacent Channel Selectivity test 9", "7.6 Adjacent Channel Selectivity test 10", "7.6 Adjacent Channel Selectivity test 11", "7.6 Adjacent Channel Selectivity test 12", "7.6 Adjacent Channel Selectivity test 13", "7.6 Adjacent Channel Selectivity test 14", "7.6 Adjacent Channel Selectivity test 15", "7.6 Adjacent Channel Selectivity test 16"};
+                String[] test_names_7_7 = new string[] { "7.7 Far-off selectivity 1", "7.7 Far-off selectivity 2"};
 
-                CB_DRM_MRR_7_4_SAVE.DataSource = tmp8;
-                CB_DRM_MRR_7_5_SAVE.DataSource = tmp9;
-                CB_DRM_MRR_7_6_SAVE.DataSource = tmp10;
-                CB_DRM_MRR_7_7_SAVE.DataSource = tmp11;
+                CB_DRM_MRR_7_4_SAVE.DataSource = test_names_7_4;
+                CB_DRM_MRR_7_5_SAVE.DataSource = test_names_7_5;
+                CB_DRM_MRR_7_6_SAVE.DataSource = test_names_7_6;
+                CB_DRM_MRR_7_7_SAVE.DataSource = test_names_7_7;
 
                 //-----------------------------
                 // RDS / DAB+

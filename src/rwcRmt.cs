@@ -23,9 +23,9 @@ namespace LORDENIA
         /// Reply codes are read from the first byte of a device reply during upload: 0 accepts a
         /// chunk, 1 rejects it.
         /// </summary>
-        private byte RSP_NAK = (byte)1;
-        private byte RSP_ACK = (byte)0;
-        private byte RSP_ARQ = (byte)2;
+        private byte RSP_NAK = 1;
+        private byte RSP_ACK = 0;
+        private byte RSP_ARQ = 2;
 
         byte[] cmd_tx_buff = new byte[NW_DAT_BUF_SIZE];
         byte[] cmd_rx_buff = new byte[NW_DAT_BUF_SIZE];
