@@ -17,7 +17,7 @@ namespace LORDENIA
 {
     public partial class Form1 : Form
     {
-        #region 
+        #region Script, menu and closing handlers
         private void BT_CLR_SCRIPT_3_Click(object sender, EventArgs e)
         {
             RTB_CTRL_PANEL_3.Clear();

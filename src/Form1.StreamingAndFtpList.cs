@@ -170,7 +170,7 @@ namespace LORDENIA
         }
         #endregion
 
-        #region AM/MRR ModulationRangeReduction
+        #region DRM MRR (minimum receiver requirements) tree
 
         private void CK_RMON_CheckedChanged(object sender, EventArgs e)
         {
@@ -287,7 +287,7 @@ namespace LORDENIA
         }
         #endregion
 
-        #region sillyDownloader
+        #region Server file list
 
         /// <summary>
         /// This runs on a worker thread started by BT_GET_FLIST_FR_FTP_Click. The form stays
@@ -608,7 +608,7 @@ namespace LORDENIA
             rmt.g_bDownThreadAlive = false;
         }
         #endregion
-        #region aggregateStatics4ListBox
+        #region List statistics
 
         /// <summary>
         /// Refreshes the info text for one list and recounts selections and duplicates against the
