@@ -812,24 +812,24 @@ namespace LORDENIA
         /// </summary>
         private void open_ini_util()
         {
-            IniFile objIni1 = new IniFile();
+            IniFile ini = new IniFile();
 
             try
-            { objIni1.INIFile(UTIL_INI_FNAME); }
+            { ini.INIFile(UTIL_INI_FNAME); }
             catch (Exception)
             {                
                 return;
             }
 
             // -- Open and update form ctrl
-            TB_EQP_IP_1.Text = objIni1.IniReadValue("ENV", "IP1", "192.168.0.11");
-            TB_EQP_IP_2.Text = objIni1.IniReadValue("ENV", "IP2", "192.168.0.12");
-            TB_EQP_IP_3.Text = objIni1.IniReadValue("ENV", "IP3", "192.168.0.13");
-            TB_EQP_IP_4.Text = objIni1.IniReadValue("ENV", "IP4", "192.168.0.14");
+            TB_EQP_IP_1.Text = ini.IniReadValue("ENV", "IP1", "192.168.0.11");
+            TB_EQP_IP_2.Text = ini.IniReadValue("ENV", "IP2", "192.168.0.12");
+            TB_EQP_IP_3.Text = ini.IniReadValue("ENV", "IP3", "192.168.0.13");
+            TB_EQP_IP_4.Text = ini.IniReadValue("ENV", "IP4", "192.168.0.14");
 
-            TB_INTF1_IP.Text = objIni1.IniReadValue("ENV", "IPINF1", "192.168.0.12");
-            TB_INTF2_IP.Text = objIni1.IniReadValue("ENV", "IPINF2", "192.168.0.13");
-            FTP_FILE_SVR_PATH = objIni1.IniReadValue("ENV", "FTP_FILE_SVR_PATH", FTP_FILE_SVR_PATH);
+            TB_INTF1_IP.Text = ini.IniReadValue("ENV", "IPINF1", "192.168.0.12");
+            TB_INTF2_IP.Text = ini.IniReadValue("ENV", "IPINF2", "192.168.0.13");
+            FTP_FILE_SVR_PATH = ini.IniReadValue("ENV", "FTP_FILE_SVR_PATH", FTP_FILE_SVR_PATH);
 
             
 
@@ -837,8 +837,8 @@ namespace LORDENIA
             int form_height = 768;
 
             // The size is applied without bounds, so a hand-edited file can set any window size.
-            form_width = objIni1.IniReadValue("ENV", "WIDTH", 1366);
-            form_height = objIni1.IniReadValue("ENV", "HEIGHT", 768);
+            form_width = ini.IniReadValue("ENV", "WIDTH", 1366);
+            form_height = ini.IniReadValue("ENV", "HEIGHT", 768);
 
             this.Size = new System.Drawing.Size(form_width, form_height);
 
@@ -851,26 +851,26 @@ namespace LORDENIA
         private void save_ini_util()
         {
 
-            IniFile objIni1 = new IniFile();
+            IniFile ini = new IniFile();
             try
-            { objIni1.INIFile(UTIL_INI_FNAME); }
+            { ini.INIFile(UTIL_INI_FNAME); }
             catch (Exception)
             {}
 
-            objIni1.IniWriteValue("ENV", "IP1", TB_EQP_IP_1.Text);
-            objIni1.IniWriteValue("ENV", "IP2", TB_EQP_IP_2.Text);
-            objIni1.IniWriteValue("ENV", "IP3", TB_EQP_IP_3.Text);
-            objIni1.IniWriteValue("ENV", "IP4", TB_EQP_IP_4.Text);
-            objIni1.IniWriteValue("ENV", "IPINF1", TB_INTF1_IP.Text);
-            objIni1.IniWriteValue("ENV", "IPINF2", TB_INTF2_IP.Text);
+            ini.IniWriteValue("ENV", "IP1", TB_EQP_IP_1.Text);
+            ini.IniWriteValue("ENV", "IP2", TB_EQP_IP_2.Text);
+            ini.IniWriteValue("ENV", "IP3", TB_EQP_IP_3.Text);
+            ini.IniWriteValue("ENV", "IP4", TB_EQP_IP_4.Text);
+            ini.IniWriteValue("ENV", "IPINF1", TB_INTF1_IP.Text);
+            ini.IniWriteValue("ENV", "IPINF2", TB_INTF2_IP.Text);
 
             
 
             // A minimized window's size is not kept; the last saved size stays.
             if (this.WindowState != FormWindowState.Minimized)
             {
-                objIni1.IniWriteValue("ENV", "WIDTH", this.Size.Width.ToString());
-                objIni1.IniWriteValue("ENV", "HEIGHT", this.Size.Height.ToString());
+                ini.IniWriteValue("ENV", "WIDTH", this.Size.Width.ToString());
+                ini.IniWriteValue("ENV", "HEIGHT", this.Size.Height.ToString());
             }
 
         }

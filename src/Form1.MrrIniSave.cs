@@ -11,12 +11,12 @@ namespace LORDENIA
         /// </summary>
         private void save_ini_tested_val()
         {
-            IniFile c = new IniFile();
+            IniFile ini = new IniFile();
             try
             {
                 // If the file cannot be opened, return before writing any key, so the caller sees
                 // no error.
-                c.INIFile(INI_TESTED_VAL_FNAME);
+                ini.INIFile(INI_TESTED_VAL_FNAME);
             }
             catch (Exception)
             {
@@ -27,53 +27,53 @@ namespace LORDENIA
             // (4, 3, 16, 2 and 1). A larger bound throws IndexOutOfRangeException.
             for (int i = 0; i < 4; i++)
             {
-                c.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WFREQ", i), drmMrr74Env.wFreq[i]);
-                c.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WPOW", i), drmMrr74Env.wPow[i]);
-                c.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WBW", i), drmMrr74Env.wBw[i]);
+                ini.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WFREQ", i), drmMrr74Env.wFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WPOW", i), drmMrr74Env.wPow[i]);
+                ini.IniWriteValue("DRM_MRR_7_4", string.Format("TEST_{0}_WBW", i), drmMrr74Env.wBw[i]);
             }
 
             for (int i = 0; i < 3; i++)
-                c.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WFREQ", i), drmMrr75Env.wFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WFREQ", i), drmMrr75Env.wFreq[i]);
             for (int i = 0; i < 3; i++)
-                c.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WPOW", i), drmMrr75Env.wPow[i]);
+                ini.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WPOW", i), drmMrr75Env.wPow[i]);
             for (int i = 0; i < 3; i++)
-                c.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WBW", i), drmMrr75Env.wBw[i]);
+                ini.IniWriteValue("DRM_MRR_7_5", string.Format("TEST_{0}_WBW", i), drmMrr75Env.wBw[i]);
 
             for (int i = 0; i < 16; i++)
-                c.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WFREQ", i), drmMrr76Env.wFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WFREQ", i), drmMrr76Env.wFreq[i]);
             for (int i = 0; i < 16; i++)
-                c.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_UWFREQ", i), drmMrr76Env.uwFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_UWFREQ", i), drmMrr76Env.uwFreq[i]);
             for (int i = 0; i < 16; i++)
-                c.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_SPEC", i), drmMrr76Env.Spec[i]);
+                ini.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_SPEC", i), drmMrr76Env.Spec[i]);
             for (int i = 0; i < 16; i++)
-                c.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WPOW", i), drmMrr76Env.wPow[i]);
+                ini.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WPOW", i), drmMrr76Env.wPow[i]);
             for (int i = 0; i < 16; i++)
-                c.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WBW", i), drmMrr76Env.wBw[i]);
+                ini.IniWriteValue("DRM_MRR_7_6", string.Format("TEST_{0}_WBW", i), drmMrr76Env.wBw[i]);
 
             for (int i = 0; i < 2; i++)
-                c.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WFREQ", i), drmMrr77Env.wFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WFREQ", i), drmMrr77Env.wFreq[i]);
             for (int i = 0; i < 2; i++)
-                c.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WPOW", i), drmMrr77Env.wPow[i]);
+                ini.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WPOW", i), drmMrr77Env.wPow[i]);
             for (int i = 0; i < 2; i++)
-                c.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_UWFREQ", i), drmMrr77Env.uwFreq[i]);
+                ini.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_UWFREQ", i), drmMrr77Env.uwFreq[i]);
             for (int i = 0; i < 2; i++)
-                c.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WBW", i), drmMrr77Env.wBw[i]);
+                ini.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_WBW", i), drmMrr77Env.wBw[i]);
             for (int i = 0; i < 2; i++)
-                c.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_SPEC", i), drmMrr77Env.Spec[i]);
+                ini.IniWriteValue("DRM_MRR_7_7", string.Format("TEST_{0}_SPEC", i), drmMrr77Env.Spec[i]);
 
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_WFREQ", drmMrr78Env.wFreq[0]);
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_UWFREQ", drmMrr78Env.uwFreq[0]);
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_UWFREQ2", drmMrr78Env.uwFreq2[0]);
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_WPOW", drmMrr78Env.wPow[0]);
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_WBW", drmMrr78Env.wBw[0]);
-            c.IniWriteValue("DRM_MRR_7_8", "TEST_0_SPEC", drmMrr78Env.Spec[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_WFREQ", drmMrr78Env.wFreq[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_UWFREQ", drmMrr78Env.uwFreq[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_UWFREQ2", drmMrr78Env.uwFreq2[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_WPOW", drmMrr78Env.wPow[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_WBW", drmMrr78Env.wBw[0]);
+            ini.IniWriteValue("DRM_MRR_7_8", "TEST_0_SPEC", drmMrr78Env.Spec[0]);
 
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_WFREQ", drmMrr79Env.wFreq[0]);
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_UWFREQ", drmMrr79Env.uwFreq[0]);
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_UWFREQ2", drmMrr79Env.uwFreq2[0]);
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_WBW", drmMrr79Env.wBw[0]);
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_WPOW", drmMrr79Env.wPow[0]);
-            c.IniWriteValue("DRM_MRR_7_9", "TEST_0_SPEC", drmMrr79Env.Spec[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_WFREQ", drmMrr79Env.wFreq[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_UWFREQ", drmMrr79Env.uwFreq[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_UWFREQ2", drmMrr79Env.uwFreq2[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_WBW", drmMrr79Env.wBw[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_WPOW", drmMrr79Env.wPow[0]);
+            ini.IniWriteValue("DRM_MRR_7_9", "TEST_0_SPEC", drmMrr79Env.Spec[0]);
         }
 
         private void set_tested_val_default()

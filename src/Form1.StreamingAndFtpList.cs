@@ -178,17 +178,17 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// A collapsed panel (caption STR_PLUS_SYM) shrinks to DRM_MRR_SHURINK_SZ high. Otherwise
+        /// A collapsed panel (caption STR_PLUS_SYM) shrinks to DRM_MRR_SHRINK_SZ high. Otherwise
         /// it takes its full height, which is 105 for 7_8 and 7_9 and 96 for the rest.
         /// </summary>
         private void set_mrr_gbox_size()
         {
-            PN_MRR_7_4.Size = BT_MRR_7_4_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 96);
-            PN_MRR_7_5.Size = BT_MRR_7_5_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 96);
-            PN_MRR_7_6.Size = BT_MRR_7_6_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 96);
-            PN_MRR_7_7.Size = BT_MRR_7_7_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 96);
-            PN_MRR_7_8.Size = BT_MRR_7_8_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 105);
-            PN_MRR_7_9.Size = BT_MRR_7_9_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHURINK_SZ) : new Size(514, 105);
+            PN_MRR_7_4.Size = BT_MRR_7_4_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 96);
+            PN_MRR_7_5.Size = BT_MRR_7_5_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 96);
+            PN_MRR_7_6.Size = BT_MRR_7_6_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 96);
+            PN_MRR_7_7.Size = BT_MRR_7_7_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 96);
+            PN_MRR_7_8.Size = BT_MRR_7_8_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 105);
+            PN_MRR_7_9.Size = BT_MRR_7_9_TREE.Text == STR_PLUS_SYM ? new Size(514, DRM_MRR_SHRINK_SZ) : new Size(514, 105);
 
             // Each panel is placed directly under the previous one, so this must run after all the
             // sizes are set. Panel 7_4 keeps its own position as the anchor.

@@ -32,7 +32,7 @@ namespace LORDENIA
         //------------------------------------------------
         // DRM MRR
         //------------------------------------------------
-        int DRM_MRR_SHURINK_SZ = 28;
+        int DRM_MRR_SHRINK_SZ = 28;
 
         /// <summary>
         /// Image indices of tests 7.5 to 7.9, from 1. Test 7.4's, IMAGE_7_4 in Form1.cs, is 0.
