@@ -74,8 +74,7 @@ namespace LORDENIA
 
                                 // Only slot 1 reads the software version into gSwVer. The other
                                 // slots leave it untouched.
-                                string getVer = "";
-                                getVer = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:SYSTEM:SW_VERSION?\n");
+                                string getVer = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:SYSTEM:SW_VERSION?\n");
 
                                 // A reply that is not a number sets gSwVer to 0 and returns early.
                                 // The button and panel have already been marked connected, so the

@@ -249,8 +249,7 @@ namespace LORDENIA
             });
 
 
-            string ret = "";
-            ret = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NUM?\n");
+            string ret = query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NUM?\n");
             // A reply containing NAK ends with either line ending depending on the device, so both
             // forms are checked.
             bool nakReceived = (ret.Contains("NAK\n") == true || ret.Contains("NAK\r") == true);

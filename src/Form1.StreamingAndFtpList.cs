@@ -721,9 +721,8 @@ namespace LORDENIA
             {
                 int hours = 0;
                 int min = 0;
-                int sec1 = 0;
 
-                sec1 = sec % 60;
+                int sec1 = sec % 60;
 
                 min = ((sec / 60) % 60);
 
@@ -765,8 +764,7 @@ namespace LORDENIA
         /// </summary>
         private void drm_default_setup(Socket sock)
         {
-            string s = "";
-            s = query_remote_cmd(sock, "READ:SETUP:TESTER_MODE?\n");
+            string s = query_remote_cmd(sock, "READ:SETUP:TESTER_MODE?\n");
 
             if (s.Contains("DRM"))
             {
@@ -797,8 +795,7 @@ namespace LORDENIA
         /// </summary>
         private void am_default_setup(Socket sock)
         {
-            string s = "";
-            s = query_remote_cmd(sock, "READ:SETUP:TESTER_MODE?\n");
+            string s = query_remote_cmd(sock, "READ:SETUP:TESTER_MODE?\n");
 
             if (s.Contains("AM"))
             {

@@ -122,8 +122,7 @@ namespace LORDENIA
             SendCmd(sock, cmd);
             String strrsp = DataReceived(sock);
 
-            string r = "";
-            r = strrsp.Replace("\r", "");
+            string r = strrsp.Replace("\r", "");
             r = r.Replace("\n", "");
             r += "\n";
 
@@ -155,8 +154,7 @@ namespace LORDENIA
 
             String strrsp = DataReceived(sock);
 
-            string r = "";
-            r = strrsp.Replace("\n", "");
+            string r = strrsp.Replace("\n", "");
             r = r.Replace("\r", "");
 
 
