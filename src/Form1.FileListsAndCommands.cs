@@ -81,7 +81,7 @@ namespace LORDENIA
         /// width 8 and followed by a tab. For example, 3,145,728 bytes gives "   3.000 MB \t". Any
         /// failure, such as a missing file, yields "".
         /// </summary>
-        private string find_file_size_str_2(string fname)
+        private string find_file_size_str(string fname)
         {
             try
             {
@@ -173,7 +173,7 @@ namespace LORDENIA
                                                                 .OrderBy(f => f.Name)
                     ) //name sort
                     {
-                        string fsz = find_file_size_str_2(sortedFullFilename.FullName);
+                        string fsz = find_file_size_str(sortedFullFilename.FullName);
                         sort_item.Add(fsz + sortedFullFilename.Name);
                     }
                 }
@@ -248,7 +248,7 @@ namespace LORDENIA
         /// Newest-looking names come first because the comparison is reversed, which sorts by file
         /// name in descending order.
         /// </summary>
-        private void update_content_list2(ListBox myLst, string fullpath)
+        private void update_content_list(ListBox myLst, string fullpath)
         {
             try
             {
@@ -322,7 +322,7 @@ namespace LORDENIA
                                 {
                                     // sort_item and dsts hold the same order here, so index j
                                     // refers to the same file in both.
-                                    file_size.Add(find_file_size_str_2(sort_item[j]) + "\t" + Path.GetFileName (sort_item[j]));
+                                    file_size.Add(find_file_size_str(sort_item[j]) + "\t" + Path.GetFileName (sort_item[j]));
                                     f_cnt++;
                                 }
 

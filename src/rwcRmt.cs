@@ -268,10 +268,6 @@ namespace LORDENIA
 
                 if (recv != 0)
                 {
-                    char[] chars = new char[recv];
-                    System.Text.Decoder d = System.Text.Encoding.UTF8.GetDecoder();
-                    d.GetChars(cmd_rx_buff, 0, recv, chars, 0);
-                    String receivedData = new String(chars);
                     // The reply is decoded as UTF-8 from only the bytes received, so old buffer
                     // contents are never included.
                     return System.Text.Encoding.UTF8.GetString(cmd_rx_buff, 0, recv);
