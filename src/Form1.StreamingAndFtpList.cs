@@ -632,7 +632,7 @@ namespace LORDENIA
                 get_duplicated_file_nums_btw_list(LST_XFER_FILES, LST_RWC_FLIST, 1);
                 for (int i = 0; i < fList.SelectedItems.Count; i++)
                 {
-                    dbg_msg((string)fList.SelectedItems[i].ToString());
+                    dbg_msg(fList.SelectedItems[i].ToString());
                 }
                 LB_NUM_RWC_FILES.Text = disp_flist_info(LST_RWC_FLIST);
             }
@@ -641,7 +641,7 @@ namespace LORDENIA
                 rwc_files_dl_sele_nums = fList.SelectedItems.Count > 0 ? fList.SelectedItems.Count : 0;
                 for (int i = 0; i < fList.SelectedItems.Count; i++)
                 {
-                    dbg_msg((string)fList.SelectedItems[i].ToString());
+                    dbg_msg(fList.SelectedItems[i].ToString());
                 }
             }
         }

@@ -254,7 +254,7 @@ namespace LORDENIA
                             break;
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                     }
                     retry--;
@@ -278,7 +278,7 @@ namespace LORDENIA
                 }
                 
             }
-            catch (ObjectDisposedException ex)
+            catch (ObjectDisposedException)
             {
                 return "";
             }
@@ -538,7 +538,7 @@ namespace LORDENIA
                             // bytes left in it. The next pass then loads a new frame header.
                             if (read_len + remain >= eti_pad)
                             {
-                                read_len = (Int32)(eti_pad - remain);
+                                read_len = eti_pad - remain;
                                 hnew = 1;
                             }
                             else
@@ -616,7 +616,7 @@ namespace LORDENIA
                             ch1 = 0;
                             ch1 = rwcSock1.Receive(rd_data);
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
 
                         }
@@ -751,12 +751,12 @@ namespace LORDENIA
                         tx_data[fseek + k] = (byte)(s_fname[k]);
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
                 
-                send_len = (Int32)(fseek + s_fname.Length);
+                send_len = fseek + s_fname.Length;
 
 				tx_data[2] = (byte)((0xFF & send_len));
 				tx_data[3] = (byte)(0xFF & (send_len >> 8));
