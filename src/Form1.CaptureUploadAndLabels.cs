@@ -467,15 +467,15 @@ namespace LORDENIA
             if ((rmt.fxDnProg <= 100)&&(rmt.fxDnProg>=0))
                 PROG_BAR.Value = (int)rmt.fxDnProg;
 
-            LB_CNTS_PERCENT_TEXT.Text = ((double)(rmt.fxDnProg)).ToString("F1") + "%";
-            LB_STRM_PERCENT_TEXT.Text = ((double)(rmt.fxDnProg)).ToString("F1") + "%";
+            LB_CNTS_PERCENT_TEXT.Text = rmt.fxDnProg.ToString("F1") + "%";
+            LB_STRM_PERCENT_TEXT.Text = rmt.fxDnProg.ToString("F1") + "%";
             // The overall bar is capped at 100. It divides by the selection count, so ticking with
             // nothing selected throws DivideByZeroException.
             PROG_CNTS_FILE_TOTAL.Value = gCurCntsFile * 100 / LST_XFER_FILES.SelectedItems.Count < 100 ? gCurCntsFile * 100 / LST_XFER_FILES.SelectedItems.Count : 100;
 
             if (rmt.g_bDownThreadAlive)
             {
-                LB_CNTS_PERCENT_TEXT.Text = ((double)(rmt.fxDnProg)).ToString("F1") + "%";
+                LB_CNTS_PERCENT_TEXT.Text = rmt.fxDnProg.ToString("F1") + "%";
                 if ((rmt.fxDnProg <= 100) && (rmt.fxDnProg >= 0))
                     PROG_BAR.Value = (int)rmt.fxDnProg;
                 RTB_SCREEN.Text = "      *Proceeded Size = " + (rmt.gfs / 1048576.0).ToString("F2") + "MB (/" + (rmt.gflength / 1048576.0).ToString("F2") + "MB)";

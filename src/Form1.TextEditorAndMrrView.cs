@@ -589,7 +589,7 @@ namespace LORDENIA
                 double p = 0.0f;
                 // The unwanted power is the wanted power plus the SPEC offset, for example 40 + 30
                 // = 70 dBuV, which gives -37 dBm.
-                p = (double)(NUM_MRR_7_6_WANT_POW.Value + (decimal)NUM_MRR_7_6_SPEC.Value);
+                p = (double)(NUM_MRR_7_6_WANT_POW.Value + NUM_MRR_7_6_SPEC.Value);
                 
                 show_title_text("UNWANTED SIGNALS\n");
                 SetText(RTB_DISP_MSG, c, "PROTOCOL   : DRM30\n");
@@ -624,7 +624,7 @@ namespace LORDENIA
                 SetText(RTB_DISP_MSG, c, "\n");
 
                 double p = 0.0f;
-                p = (double)(NUM_MRR_7_7_WANT_POW.Value + (decimal)NUM_MRR_7_7_SPEC.Value);
+                p = (double)(NUM_MRR_7_7_WANT_POW.Value + NUM_MRR_7_7_SPEC.Value);
 
                 show_title_text("UNWANTED SIGNALS\n");
                 SetText(RTB_DISP_MSG, c, "PROTOCOL   : DRM30\n");
@@ -656,7 +656,7 @@ namespace LORDENIA
                 SetText(RTB_DISP_MSG, c, "\n");
 
                 double p = 0.0f;
-                p = (double)(NUM_MRR_7_8_WANT_POW.Value + (decimal)NUM_MRR_7_8_SPEC.Value);
+                p = (double)(NUM_MRR_7_8_WANT_POW.Value + NUM_MRR_7_8_SPEC.Value);
 
                 show_title_text("UNWANTED SIGNALS\n");
                 SetText(RTB_DISP_MSG, c, "PROTOCOL   : DRM30\n");
@@ -691,7 +691,7 @@ namespace LORDENIA
                 SetText(RTB_DISP_MSG, c, "\n");
 
                 double p = 0.0f;
-                p = (double)(NUM_MRR_7_9_WANT_POW.Value + (decimal)NUM_MRR_7_9_SPEC.Value);
+                p = (double)(NUM_MRR_7_9_WANT_POW.Value + NUM_MRR_7_9_SPEC.Value);
                 
                 show_title_text("UNWANTED SIGNALS\n");
                 SetText(RTB_DISP_MSG, c, "PROTOCOL   : DRM30\n");

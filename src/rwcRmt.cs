@@ -570,7 +570,7 @@ namespace LORDENIA
 
                     byte chk_sum = 0x00;
 
-                    send_len = (int)(read_len + ETI_PUT_OFFSET);
+                    send_len = read_len + ETI_PUT_OFFSET;
 
                     // Byte 4 carries the file type in its low 7 bits, with the top bit set only on
                     // the first data block. For example, WAV (2) gives 0x82 first and 0x02 after
