@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.Sql;
-using System.Data.SqlClient;
-using System.Net.NetworkInformation;
 
 
 namespace LORDENIA
