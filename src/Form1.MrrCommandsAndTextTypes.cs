@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
 

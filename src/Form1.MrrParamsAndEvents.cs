@@ -1,10 +1,8 @@
 namespace LORDENIA
 {
     using System;
-    using System.CodeDom.Compiler;
     using System.Diagnostics;
     using System.Drawing;
-    using System.IO.Ports;
     using System.Resources;
     using System.Threading;
     using System.Windows.Forms;

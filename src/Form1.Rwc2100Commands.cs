@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Data;
 using Path = System.IO.Path;
-using Microsoft.Win32;
 
 namespace LORDENIA
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
