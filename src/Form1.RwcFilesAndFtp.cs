@@ -875,11 +875,8 @@ namespace LORDENIA
                                 }
                                 else if (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked == true)
                                 {
-                                    #region option downloading different file
-                                    if (tmpFsize == Double.Parse(tmpFsize1))
-                                        skip_down = 1;
-                                    else
-                                        skip_down = 0;
+                                    #region option skipping same named file
+                                    skip_down = 1;
                                     #endregion 
                                     break;
                                 }

@@ -113,6 +113,10 @@ namespace mutil_rwc2010.Tests
             h.Get<RadioButton>("CK_SKIP_DOWN_DIFF_SIZED_FILE").Checked = true;
             Download("b.wav");
             Assert.Equal(0, File.ReadAllBytes(Local("b.wav"))[0]);
+            File.WriteAllBytes(Local("a.dmb"), new byte[4096]);
+            Download("a.dmb", "c.wav");
+            Assert.Equal(4096, new FileInfo(Local("a.dmb")).Length);
+            Assert.Equal(10, new FileInfo(Local("c.wav")).Length);
 
             h.Get<RadioButton>("CK_OW_FILES").Checked = true;
             Download("b.wav");
